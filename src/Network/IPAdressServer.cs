@@ -1,0 +1,43 @@
+using System.Net;
+
+namespace Sprawdzarka.Network
+{
+    public static class IPAdressServer
+    {
+        public static IPAddress _ipAdress;
+
+        public static void Setup(string ipAdress)
+        {
+            try
+            {
+                _ipAdress = IPAddress.Parse(ipAdress);
+
+            }
+            catch
+            {
+                try
+                {
+                    _ipAdress = Dns.GetHostByName(ipAdress).AddressList[0];
+                }
+                catch
+                {
+                    try
+                    {
+                        _ipAdress = Dns.GetHostAddresses(Dns.GetHostName())[0];
+                    }
+                    catch
+                    {
+                        // The integer is read in network byte order on little-endian machines,
+                        // giving loopback.
+                        _ipAdress = new IPAddress(16777343);//127.0.0.1
+                    }
+                }
+            }
+        }
+
+        internal static IPAddress Get()
+        {
+            return _ipAdress;
+        }
+    }
+}
