@@ -8,8 +8,6 @@ using Microsoft.Win32;
 using System.Data.SqlClient;
 using System.Management;
 using Sprawdzarka.Database;
-using Sprawdzarka.PanelURZADZEN;
-using Sprawdzarka.Serwer;
 using System.Linq;
 using System.Net.Sockets;
 using System.Data.OleDb;
@@ -139,6 +137,123 @@ namespace Sprawdzarka
             ReklamyOdswierz();
             LicencjeOdswierz();
             KodyWagoweOdswierz();
+        }
+
+        /// <summary>
+        /// Zapis ustawień z komponentów do pliku konfiguracyjnego (odwrotność Ustawienia_Wczytaj),
+        /// ponowne załadowanie towarów i, gdy schowaj, ukrycie okna w zasobniku.
+        /// </summary>
+        private void ZapiszIZamknij(bool schowaj)
+        {
+            // Przy źródle SQL najpierw sprawdzenie połączenia.
+            if (rbtnSQL.Checked && !TestCichy())
+            {
+                MessageBox.Show("Połączenie z SQL serwerem nie powiodło się.", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            //1. Razne
+            int odczytBazyCzas = 0;
+            int.TryParse(cmbProgramOdczytBazyCzas.Text, out odczytBazyCzas);
+            Parametry.Program_OdczytBazyCzas = odczytBazyCzas;
+
+            //2. Rodzaj danych
+            if (rbtnSQL.Checked)
+                Parametry.Program_RodzajDanych = "sql";
+            else if (rbtnTXT.Checked)
+                Parametry.Program_RodzajDanych = "txt";
+            else
+                Parametry.Program_RodzajDanych = "test";
+
+            Parametry.Txt_Plik = txt_txtSciezkaDoPlikuTxt.Text;
+            Parametry.Txt_StalaSzerokosc = txt_ckbStalaSzerokosc.Checked;
+            Parametry.Txt_DlugoscRekordu = (int)txt_numDlugoscRekordu.Value;
+            Parametry.Txt_Separator = txt_txtSeparator.Text;
+            Parametry.Txt_Kwalifikator = txt_txtKwalifikator.Text;
+            Parametry.Txt_KodKreskowy = (int)txt_numKodKreskowy.Value;
+            Parametry.Txt_KodKreskowy_Poczatek = (int)txt_numKodKreskowy_Poczatek.Value;
+            Parametry.Txt_KodKreskowy_Koniec = (int)txt_numKodKreskowy_Koniec.Value;
+            Parametry.Txt_NazwaTowaru = (int)txt_numNazwa.Value;
+            Parametry.Txt_NazwaTowaru_Poczatek = (int)txt_numNazwa_Poczatek.Value;
+            Parametry.Txt_NazwaTowaru_Koniec = (int)txt_numNazwa_Koniec.Value;
+            Parametry.Txt_OpisTowaru = (int)txt_numOpis.Value;
+            Parametry.Txt_OpisTowaru_Poczatek = (int)txt_numOpis_Poczatek.Value;
+            Parametry.Txt_OpisTowaru_Koniec = (int)txt_numOpis_Koniec.Value;
+            Parametry.Txt_Cena = (int)txt_numCena.Value;
+            Parametry.Txt_Cena_Poczatek = (int)txt_numCena_Poczatek.Value;
+            Parametry.Txt_Cena_Koniec = (int)txt_numCena_Koniec.Value;
+            Parametry.Txt_Cena_w_groszach = txt_ckbCenaWGroszach.Checked;
+            Parametry.Txt_Kodowanie = txt_cmbKodowanie.Text;
+
+            //3. SQL
+            Parametry.Sql_Serwer = sql_cmbSerserSql.Text;
+            Parametry.Sql_Uzytkownik = sql_txtUzytkownik.Text;
+            Parametry.Sql_Haslo = sql_txtHaslo.Text;
+            Parametry.Sql_NtAuthorization = sql_ckbZintUwierzytelnienie.Checked;
+            Parametry.Sql_BazaDanych = sql_cmbBazaDanych.Text;
+            Parametry.Sql_Program = sql_cmbProgram.Text;
+            Parametry.Sql_OpisTowaru = sql_ckbOpisTowaru.Checked;
+            Parametry.Sql_Plik = sql_txtPlikZBaza.Text;
+            Parametry.Sql_Cena = Convert.ToString(sql_Cena_cmb.SelectedItem);
+            Parametry.Sql_Magazyn = Convert.ToString(sql_Magazyn_cmb.SelectedValue);
+
+            Parametry.SqlOracle_Serwer = sqlOracle_host.Text;
+            Parametry.SqlOracle_Port = (int)sqlOracle_port.Value;
+            Parametry.SqlOracle_ServiceName = sqlOracle_service_name.Text;
+            Parametry.SqlOracle_Uzytkownik = sqlOracle_user.Text;
+            Parametry.SqlOracle_Haslo = sqlOracle_pass.Text;
+
+            //3. Reklamy
+            Parametry.Sprawdzarka_Reklamy_Wyswietl = rek_ckbReklamaWyswietlaj.Checked;
+            Parametry.Sprawdzarka_Reklamy_Wyswietl_PoCzasie = (int)rek_numReklamaWyswietlPoCzasie.Value;
+            Parametry.Sprawdzarka_Reklamy_Wyswietl_Kolejna = (int)rek_numReklamaWyswietlKolejna.Value;
+            Parametry.Sprawdzarka_Reklamy_Przerwa_Pomiedzy_Reklamami = (int)rek_numReklamaPrzerwaPomiedzyReklamami.Value;
+            Parametry.Sprawdzarka_Reklamy_Wyswietl_Sposob = rek_cmbReklamaWyswietlSp.Text;
+
+            //4. OPCJE
+            Parametry.SprawdzarkiWyszukujStart = opc_SprawdzarkiWyszukujStart_ckb.Checked;
+            Parametry.SprawdzarkaUruchamiajPrzyStarcieWidows = opc_SprawdzarkaUruchamiajPrzyStarcieWidows_ckb.Checked;
+            Parametry.SprawdzarkaSiecPortWyszukiwania = (int)opc_SprawdzarkaSiecPortWyszukiwania_num.Value;
+            Parametry.Program_MinimalizujPrzyStarcie = opc_MinimalicujPrzyStarcie_ckb.Checked;
+            Parametry.SprawdzarkaSerwerDowolnyAdapterSieciowy = opc_SerwerDowolnyAdapterSieciowy.Checked;
+            Parametry.SprawdzarkaWyswietlajCeneZaKg = opc_SprawdzarkaWyswietlajCeneZaKg_ckb.Checked;
+            Parametry.Program_ZapisujWLoguOdczytaneKody = opc_Program_ZapisujWLoguOdczytaneKody.Checked;
+            Parametry.Program_ZapisujWLoguAktualizacjeBazyTowarow = opc_Program_ZapisujWLoguAktualizacjeBazyTowarow.Checked;
+            Parametry.Program_SystemLojalnosciowyOdczytujKarty = opc_OdczytKartSystemuLojalnosciowego_ckb.Checked;
+            Parametry.SprawdzarkaSiecPortTCP = (int)opc_SprawdzarkaSiecPortTCP_num.Value;
+            Parametry.SprawdzarkaSiecPortUDP = (int)opc_SprawdzarkaSiecPortUDP_num.Value;
+            Parametry.SprawdzarkaSerwerAdapterSieciowy = Dodatki.CorrectAdressIp(opc_SerwerAdapterSieciowy.Text);
+
+            Parametry.Sprawdzarka_Nazwa_Pozycja = kom_cmbSprNazwaPoz.Text;
+            Parametry.Sprawdzarka_Nazwa_Czcionka = kom_cmbSprNazwaCz.Text;
+            Parametry.Sprawdzarka_Nazwa_Dlugosc = (int)kom_numSprNazwaDlug.Value;
+            Parametry.Sprawdzarka_Opis_Pozycja = kom_cmbSprOpisPoz.Text;
+            Parametry.Sprawdzarka_Opis_Czcionka = kom_cmbSprOpisCz.Text;
+            Parametry.Sprawdzarka_Opis_Dlugosc = (int)kom_numSprOpisDlug.Value;
+            Parametry.Sprawdzarka_Cena_Pozycja = kom_cmbSprCenaPoz.Text;
+            Parametry.Sprawdzarka_Cena_Czcionka = kom_cmbSprCenaCz.Text;
+            Parametry.Sprawdzarka_Wyswietl_Pierwsze = kom_cmbSprWyswietl.Text;
+
+            Parametry.Program_Waluta = txt_cmbWaluta.Text;
+
+            // Szablony kodów wagowych rozdzielone '|'.
+            Parametry.SprawdzarkaKodyWagowe = string.Join("|", tow_lbxKodyWagowe.Items.Cast<object>());
+            Program.Towary.OdczytajKodyWagowe();
+
+            ProgramSettings.Save();
+
+            int liczbaTowarow = Program.Towary.ZaladujBaze();
+            if (Parametry.Program_RodzajDanych.Equals("test"))
+                Komunikat(EKomunikat.Test);
+            else if (liczbaTowarow > 0)
+                Komunikat(EKomunikat.Towary, liczbaTowarow);
+            else
+                Komunikat(EKomunikat.BladPolaczenia);
+
+            if (schowaj)
+            {
+                this.Hide();
+                Ikona.ProgramWTrayIcon = true;
+            }
         }
 
         /// <summary>
@@ -445,7 +560,7 @@ namespace Sprawdzarka
         /// Wyświetlenie powiadomień w traj
         /// </summary>
         /// <param name="komunikat">Treść powiadomenia</param>
-        private void Komunikat(EKomunikat komunikat, int IleTowarow)
+        private void Komunikat(EKomunikat komunikat, int IleTowarow = 0)
         {
             string TextTrayIcon = "";
             // The default icon is None. Each case below sets its own icon.

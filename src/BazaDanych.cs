@@ -530,7 +530,7 @@ namespace Sprawdzarka
 
                             OracleCommand command = new OracleCommand { Connection = ConnectionOracle, CommandText = sql_expedient };
 
-                            command.Parameters.AddWithValue(":kod", towar.Kod);
+                            command.Parameters.Add(":kod", towar.Kod);
 
                             OracleDataReader reader = command.ExecuteReader();
                             reader.Read();

@@ -45,7 +45,7 @@ namespace Sprawdzarka
             string wynik = "";
             string demo = "";
 
-            if (licencja.Rodzaj == Sprawdzarka.ELicencje.Demo)
+            if (licencja.Rodzaj == ELicencje.Demo)
                 demo = "DEMO ";
 
             if (dane.GetType() == typeof(Towar))
@@ -675,11 +675,11 @@ namespace Sprawdzarka
             {
                 if (String.IsNullOrEmpty(AdresIP))
                 {
-                    Sprawdzarka.Common.Log.Instance.Info("Urządzenie {0}, odczytany kod kreskowy:'{1}'", NumerSeryjny, KodKreskowy.Replace("\n", ""));
+                    Log.Instance.Info("Urządzenie {0}, odczytany kod kreskowy:'{1}'", NumerSeryjny, KodKreskowy.Replace("\n", ""));
                 }
                 else
                 {
-                    Sprawdzarka.Common.Log.Instance.Info("Urządzenie {0} / {1}, odczytany kod kreskowy:'{2}'", AdresIP, NumerSeryjny, KodKreskowy.Replace("\n", ""));
+                    Log.Instance.Info("Urządzenie {0} / {1}, odczytany kod kreskowy:'{2}'", AdresIP, NumerSeryjny, KodKreskowy.Replace("\n", ""));
                 }
             }
         }

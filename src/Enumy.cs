@@ -16,6 +16,31 @@ namespace Sprawdzarka {
         , Demo
         , Podstawowa
         , Pelna
+        , Nieaktywna
+    }
+
+    public enum EBazaDanych {
+        Test
+        ,Txt
+        ,Sql
+    }
+
+    /// <summary>
+    /// Imager to jądro czytnika 2D, które ListaFirmware zapisuje jako Czytnik2D: jedna rzecz pod dwiema
+    /// nazwami, więc ma tę samą wartość.
+    /// </summary>
+    public enum EFirmware {
+        Pusty
+        ,Glowny
+        ,Czytnik1D
+        ,Czytnik2D
+        ,Czytnik2DAplikacja
+        ,Logo
+        ,Imager = Czytnik2D
+    }
+
+    public enum WSAError {
+        WSAETIMEDOUT = 10060
     }
 
     public enum EPolaczenie { 

@@ -75,7 +75,7 @@ public class ListaLicencji
                     try
                     {
                         Lista.Add(l);
-                        new Sprawdzarka.Devices.PairingDevicesWithLicenses(false);
+                        new Devices.PairingDevicesWithLicenses(false);
                     }
                     finally
                     {
@@ -242,7 +242,7 @@ public class ListaLicencji
                 if (licencja.Equals(l))
                 {
                     Lista.Remove(l);
-                    new Sprawdzarka.Devices.PairingDevicesWithLicenses(false);
+                    new Devices.PairingDevicesWithLicenses(false);
                     break;
                 }
             }

@@ -12,16 +12,9 @@ using System.IO;
 using System.Diagnostics;
 using System.IO.Ports;
 using Sprawdzarka.Common;
-using Sprawdzarka.Utilities;
 using System.Linq;
-using Sprawdzarka.Connect;
 using Sprawdzarka.Database;
-using Sprawdzarka.Udp;
-using Sprawdzarka.Tcp;
-using Sprawdzarka.Localization;
-using Sprawdzarka.Sprawdzarki;
 using Sprawdzarka.Settings;
-using Sprawdzarka.Reklamy;
 
 namespace Sprawdzarka
 {

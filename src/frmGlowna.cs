@@ -8,6 +8,31 @@ using Sprawdzarka.Settings;
 
 namespace Sprawdzarka {
   public partial class frmGlowna: Form {
+    private bool zamknij = false;
+    private bool czyZmianaWaluty = false;
+    private bool ProgramLadowanieFormy = false;
+    private int i = 0;
+
+    public frmGlowna() {
+      InitializeComponent();
+    }
+
+    private void timerOdswiezListy_Tick(object sender, EventArgs e) {
+      // Flagi ZmianaListy ustawiają wątki serwera, wyszukiwania i licencji; okno odświeża listy
+      // w swoim wątku i kasuje flagi.
+      if (Program.Urzadzenia.ZmianaListy) {
+        Program.Urzadzenia.ZmianaListy = false;
+        this.UrzadzeniaOdswierz();
+      }
+      if (Program.Licencje.ZmianaListy) {
+        Program.Licencje.ZmianaListy = false;
+        this.LicencjeOdswierz();
+      }
+      if (Program.Reklamy.ZmianaListy) {
+        Program.Reklamy.ZmianaListy = false;
+        this.ReklamyOdswierz();
+      }
+    }
 
     private void spr_dgvSprawdzarki_CellMouseEnter(object sender, DataGridViewCellEventArgs e) {
       // Negative indexes arrive when the pointer enters a header cell; those have no row data to
@@ -147,14 +172,14 @@ namespace Sprawdzarka {
         bool czyIstnieje = false;
         // Duplicate check compares the typed text with each stored address exactly, so the same IP
         // written differently is not caught.
-        foreach (Devices.Sprawdzarka sprawdzarka in ListaUrzadzen.Lista) {
+        foreach (Sprawdzarka sprawdzarka in ListaUrzadzen.Lista) {
           if (this.spr_txtAdresIp.Text.Equals(sprawdzarka.AdresIp)) {
             czyIstnieje = true;
             break;
           }
         }
         if (!czyIstnieje) {
-          Program.Urzadzenia.ListaSprawdzarekDodaj(new Devices.Sprawdzarka(this.spr_txtAdresIp.Text));
+          Program.Urzadzenia.ListaSprawdzarekDodaj(new Sprawdzarka(this.spr_txtAdresIp.Text));
           // The instance is created only for its constructor's effect, pairing the new device with
           // a license.
           new PairingDevicesWithLicenses(true);
@@ -171,7 +196,7 @@ namespace Sprawdzarka {
     }
 
     private void spr_btnUsun_Click(object sender, EventArgs e) {
-      Devices.Sprawdzarka sprawdzarka = new Devices.Sprawdzarka();
+      Sprawdzarka sprawdzarka = new Sprawdzarka();
       // Assumes at least one selected row; with none, SelectedRows[0] throws. Only IP and serial
       // number are copied into the object passed for removal.
       sprawdzarka.AdresIp = this.spr_dgvSprawdzarki.SelectedRows[0].Cells["IP"].Value.ToString();

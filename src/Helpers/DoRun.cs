@@ -1,5 +1,4 @@
 using System;
-using System.Management;
 using System.Windows.Forms;
 using Sprawdzarka.Common;
 
@@ -8,19 +7,12 @@ namespace Sprawdzarka.Helpers
     public static class DoRun
     {
         /// <summary>
-        /// Counts running processes named exactly Sprawdzarka.exe, including this one, so it
-        /// returns false once a second copy is running; a renamed executable is not counted.
+        /// Counts running processes named Sprawdzarka, including this one, so it returns false
+        /// once a second copy is running; a renamed executable is not counted.
         /// </summary>
         public static bool Check()
         {
-            ManagementClass processManager = new ManagementClass("Win32_Process");
-            int iTotal = 0;
-
-            foreach (ManagementObject process in processManager.GetInstances())
-            {
-                if (process["Name"].Equals("Sprawdzarka.exe"))
-                    iTotal++;
-            }
+            int iTotal = System.Diagnostics.Process.GetProcessesByName("Sprawdzarka").Length;
 
             bool ok = true;
             if (iTotal > 1)

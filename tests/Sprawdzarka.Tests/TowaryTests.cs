@@ -1,0 +1,105 @@
+using System.Data;
+using System.IO;
+using System.Text;
+using Sprawdzarka.Settings;
+using Xunit;
+
+namespace Sprawdzarka.Tests
+{
+    public class TowaryTests : ParametryTest
+    {
+        private string Plik(string tresc, string kodowanie)
+        {
+            string plik = Path.Combine(Katalog, "towary.txt");
+            File.WriteAllBytes(plik, Encoding.GetEncoding(kodowanie).GetBytes(tresc));
+            Parametry.Program_RodzajDanych = "txt";
+            Parametry.Txt_Plik = plik;
+            Parametry.Txt_Kodowanie = kodowanie;
+            Parametry.Txt_Cena_w_groszach = true;
+            return plik;
+        }
+
+        [Fact]
+        public void Plik_z_separatorem_i_kwalifikatorem()
+        {
+            Plik("5901234123457;\"Masło ekstra\";\"Kostka 200 g\";599\r\n\r\n123;\"Chleb żytni\";\"\";349\r\n", "windows-1250");
+            Parametry.Txt_StalaSzerokosc = false;
+            Parametry.Txt_Separator = ";";
+            Parametry.Txt_Kwalifikator = "\"";
+            Parametry.Txt_KodKreskowy = 1;
+            Parametry.Txt_NazwaTowaru = 2;
+            Parametry.Txt_OpisTowaru = 3;
+            Parametry.Txt_Cena = 4;
+
+            BazaDanych baza = new BazaDanych();
+            Assert.Equal(2, baza.ZaladujBaze());
+
+            DataTable tabela = baza.BazaToDataTable(0);
+            Assert.Equal("5901234123457", tabela.Rows[0]["kod"]);
+            Assert.Equal("Masło ekstra", tabela.Rows[0]["nazwa"]);
+            Assert.Equal("Kostka 200 g", tabela.Rows[0]["opis"]);
+            Assert.Equal("5.99 zł", tabela.Rows[0]["cenanowa"]);
+            Assert.Equal("Chleb żytni", tabela.Rows[1]["nazwa"]);
+            Assert.Equal("3.49 zł", tabela.Rows[1]["cenanowa"]);
+        }
+
+        [Fact]
+        public void Plik_o_stalej_szerokosci()
+        {
+            // Rekord: kod 1-13, nazwa 14-23, cena 24-27 i znak nowej linii (28 znaków).
+            Plik("5901234123457Chleb     0349\n0000000000123Bulka     0059\n", "windows-1250");
+            Parametry.Txt_StalaSzerokosc = true;
+            Parametry.Txt_DlugoscRekordu = 28;
+            Parametry.Txt_KodKreskowy_Poczatek = 1;
+            Parametry.Txt_KodKreskowy_Koniec = 13;
+            Parametry.Txt_NazwaTowaru_Poczatek = 14;
+            Parametry.Txt_NazwaTowaru_Koniec = 23;
+            Parametry.Txt_OpisTowaru_Poczatek = 0;
+            Parametry.Txt_Cena_Poczatek = 24;
+            Parametry.Txt_Cena_Koniec = 27;
+
+            BazaDanych baza = new BazaDanych();
+            Assert.Equal(2, baza.ZaladujBaze());
+
+            DataTable tabela = baza.BazaToDataTable(0);
+            Assert.Equal("0000000000123", tabela.Rows[1]["kod"]);
+            Assert.Equal("Bulka     ", tabela.Rows[1]["nazwa"]);
+            Assert.Equal("0.59 zł", tabela.Rows[1]["cenanowa"]);
+        }
+
+        [Fact]
+        public void Komunikat_towaru_z_licencja_demo()
+        {
+            Parametry.Program_RodzajDanych = "txt";
+            Parametry.Txt_OpisTowaru = 3;
+            Towar towar = new Towar { Kod = "5901234123457", Nazwa = "Masło ekstra", Opis = "Kostka 200 g" };
+            towar.CenaSet("599");
+
+            string tekst = Encoding.UTF8.GetString(Dodatki.KomunikatNaSprawdzarke(towar, new Licencja(), false));
+
+            Assert.Equal("\u001B%\u001BB0\u001B.9DEMO Masło ekstra\u0003\u001BB0\u001B.3DEMO Kostka 200 g\u0003\u001BB1\u001B.8demo zł\u0003", tekst);
+        }
+
+        [Fact]
+        public void Kod_wagowy_wedlug_szablonu()
+        {
+            Parametry.Program_RodzajDanych = "sql";
+            Parametry.SprawdzarkaWyswietlajCeneZaKg = true;
+            Parametry.SprawdzarkaKodyWagowe = "21kkkkkWWwwwx|";
+            BazaDanych baza = new BazaDanych();
+            Towar ser = new Towar { Kod = "123", Nazwa = "Ser gouda" };
+            ser.CenaZaKgSet("29.90");
+            baza.Dodaj(ser);
+
+            Towar towar = Assert.IsType<Towar>(baza.Pobierz("2100123012505\n"));
+
+            Assert.True(towar.CzyKodWagowy);
+            Assert.True(towar.CzyWaga);
+            Assert.Equal("01,250", towar.WagaZKodu);
+            Assert.Equal("Ser gouda", towar.Nazwa);
+            Licencja pelna = new Licencja { Rodzaj = ELicencje.Pelna };
+            Assert.Contains("Cena za kg/l: 29.90 zł", Encoding.UTF8.GetString(Dodatki.KomunikatNaSprawdzarke(towar, pelna, false)));
+            Assert.Null(baza.Pobierz("2200123012505"));
+        }
+    }
+}
