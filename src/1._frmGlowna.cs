@@ -240,6 +240,8 @@ namespace Sprawdzarka
             Program.Towary.OdczytajKodyWagowe();
 
             ProgramSettings.Save();
+            // Widoczność przycisków zależy od zapisanych parametrów (np. wysyłanie bazy).
+            WygladForymGlownej();
 
             int liczbaTowarow = Program.Towary.ZaladujBaze();
             if (Parametry.Program_RodzajDanych.Equals("test"))

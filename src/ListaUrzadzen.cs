@@ -150,8 +150,8 @@ namespace Sprawdzarka
         }
 
         /// <summary>
-        /// Each device is rebuilt with only its IP, which drops its serial number, licence and
-        /// connection references.
+        /// Each device is rebuilt with only its IP and its TCP connection, which drops its serial
+        /// number and licence.
         /// </summary>
         public void WyczyscInformacjeoUrzadzeniach()
         {
@@ -161,6 +161,8 @@ namespace Sprawdzarka
             {
                 Sprawdzarka tmpSprawdzarka = new Sprawdzarka();
                 tmpSprawdzarka.AdresIp = sprawdzarka.AdresIp;
+                tmpSprawdzarka.tcpClient = sprawdzarka.tcpClient;
+                tmpSprawdzarka.threadClient = sprawdzarka.threadClient;
                 Lista.Add(tmpSprawdzarka);
             }
             ZmianaListy = true;
