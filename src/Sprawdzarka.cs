@@ -251,6 +251,16 @@ namespace Sprawdzarka
         {
             ReklamaCzasWyswietleniaOstatniej = new System.TimeSpan(System.DateTime.Now.Ticks);
             ReklamaSpoczynek = true;
+            // Odczyty TCP obsługuje obiekt z chwili połączenia, a lista urządzeń (reklamy) trzyma
+            // nowszy obiekt tego samego urządzenia.
+            foreach (Sprawdzarka urzadzenie in Program.Urzadzenia.ListaGet())
+            {
+                if (urzadzenie != this && urzadzenie.AdresIp.Equals(AdresIp))
+                {
+                    urzadzenie.ReklamaCzasWyswietleniaOstatniej = ReklamaCzasWyswietleniaOstatniej;
+                    urzadzenie.ReklamaSpoczynek = true;
+                }
+            }
         }
     }
 }
