@@ -818,9 +818,8 @@ namespace Sprawdzarka
                 {
                     DANE_SOF = 1;
 
-                    // This reader is created without the chosen encoding, so it uses
-                    // StreamReader's default UTF-8 detection, not Kodowanie.
-                    SrPlikOdczyt = new StreamReader(plik);
+                    // The reader uses the chosen encoding, as the delimited branch does.
+                    SrPlikOdczyt = new StreamReader(plik, enc);
                     PLIK_MOF = SrPlikOdczyt.Read();
 
                     while (PLIK_MOF != -1)

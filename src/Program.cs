@@ -48,6 +48,8 @@ namespace Sprawdzarka
         public static System.Timers.Timer timerOnLine = new System.Timers.Timer();
 
         private static bool UstawieniaZaladowane = false;
+        // Okno główne z ikoną w zasobniku
+        private static frmGlowna OknoGlowne = null;
 
         /// <summary>
         /// Główny punkt wejścia dla aplikacji.
@@ -81,7 +83,7 @@ namespace Sprawdzarka
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);
 
-                    Application.Run(new frmGlowna());
+                    Application.Run(OknoGlowne = new frmGlowna());
 
                     // Zatrzymaj wszystkie procesy
                     if (Polaczenie == EPolaczenie.TCP)
@@ -150,6 +152,11 @@ namespace Sprawdzarka
             timerRek.Elapsed += Reklamy.TimerElapsed;
             timerRek.Start();
 
+            // Ikona w zasobniku pokazuje błędy i ostrzeżenia z logu
+            timerIcon.Interval = 500;
+            timerIcon.Elapsed += TimerElapsedIcon;
+            timerIcon.Start();
+
             timerDB.Elapsed += Towary.TimerElapsed;
             if (Parametry.Program_OdczytBazyCzas != 0)
             {
@@ -186,6 +193,23 @@ namespace Sprawdzarka
                 sUdp = new SerwerUdp(Parametry.SprawdzarkaSiecPortUDP);
                 sUdp.Start();
             }
+        }
+
+        /// <summary>
+        /// Czerwona (błąd) albo żółta (ostrzeżenie) ikona miga na przemian z neutralną, dopóki log
+        /// nie zostanie odczytany; bez nich ikona jest neutralna.
+        /// </summary>
+        private static void TimerElapsedIcon(object sender, ElapsedEventArgs e)
+        {
+            Ikona.TimmerElapsedIcon_Neutralna = !Ikona.TimmerElapsedIcon_Neutralna;
+            System.Drawing.Icon ikona = Properties.Resources.nquire200_24;
+            if (!Ikona.TimmerElapsedIcon_Neutralna && Ikona.Czerwona)
+                ikona = Properties.Resources.nquire200_r24;
+            else if (!Ikona.TimmerElapsedIcon_Neutralna && Ikona.Zolta)
+                ikona = Properties.Resources.nquire200_y24;
+
+            if (OknoGlowne != null)
+                OknoGlowne.UstawIkoneZasobnika(ikona);
         }
 
         public static void UrzadeniaOdswierzanieInformacji(bool Czekaj)

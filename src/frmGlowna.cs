@@ -17,6 +17,12 @@ namespace Sprawdzarka {
       InitializeComponent();
     }
 
+    internal void UstawIkoneZasobnika(Icon ikona) {
+      // Wołane z wątku timera: zmiana ikony w wątku okna.
+      if (this.IsHandleCreated && this.notifyIcon1.Icon != ikona)
+        this.BeginInvoke(new MethodInvoker(() => { this.notifyIcon1.Icon = ikona; }));
+    }
+
     private void timerOdswiezListy_Tick(object sender, EventArgs e) {
       // Flagi ZmianaListy ustawiają wątki serwera, wyszukiwania i licencji; okno odświeża listy
       // w swoim wątku i kasuje flagi.

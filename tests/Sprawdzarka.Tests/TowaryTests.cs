@@ -47,7 +47,7 @@ namespace Sprawdzarka.Tests
         public void Plik_o_stalej_szerokosci()
         {
             // Rekord: kod 1-13, nazwa 14-23, cena 24-27 i znak nowej linii (28 znaków).
-            Plik("5901234123457Chleb     0349\n0000000000123Bulka     0059\n", "windows-1250");
+            Plik("5901234123457Chleb     0349\n0000000000123Bułka żytn0059\n", "windows-1250");
             Parametry.Txt_StalaSzerokosc = true;
             Parametry.Txt_DlugoscRekordu = 28;
             Parametry.Txt_KodKreskowy_Poczatek = 1;
@@ -63,7 +63,7 @@ namespace Sprawdzarka.Tests
 
             DataTable tabela = baza.BazaToDataTable(0);
             Assert.Equal("0000000000123", tabela.Rows[1]["kod"]);
-            Assert.Equal("Bulka     ", tabela.Rows[1]["nazwa"]);
+            Assert.Equal("Bułka żytn", tabela.Rows[1]["nazwa"]);
             Assert.Equal("0.59 zł", tabela.Rows[1]["cenanowa"]);
         }
 
