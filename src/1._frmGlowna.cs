@@ -702,6 +702,13 @@ namespace Sprawdzarka
                 Ikona.ProgramWTrayIcon = true;
             }
 
+            // Ikona w zasobniku znika, póki działa pętla komunikatów (inaczej usuwa ją dopiero
+            // finalizator, już bez pętli).
+            if (!e.Cancel)
+            {
+                notifyIcon1.Dispose();
+            }
+
         }       
 
 
