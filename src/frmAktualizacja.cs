@@ -251,17 +251,8 @@ namespace Sprawdzarka
                 {
                     UstawStatus(czesc, eAktualizacjaStatus.aktualizuje);
 
-                    bool wyslano = false;
-                    try
-                    {
-                        wyslano = new Network.SendFile(czesc.Plik.Plik).Data(urz.AdresIp);
-                    }
-                    catch (Exception ex)
-                    {
-                        Log.Instance.Error("Podczas aktualizacji urządzenia '{0}' plikiem '{1}' napotkano błąd. Komunikat błędu: {2}", urz.AdresIp, czesc.Plik.Plik, ex.Message);
-                    }
-
-                    if (wyslano)
+                    // SendFile sam loguje błędy połączenia i zwraca false.
+                    if (new Network.SendFile(czesc.Plik.Plik).Data(urz.AdresIp))
                     {
                         Log.Instance.Info("Zaktualizowano urządzenie '{0}' ({1}) plikiem '{2}' w wersji {3}", urz.AdresIp, czesc.Nazwa, czesc.Plik.Plik, czesc.Plik.Wersja);
                         UstawStatus(czesc, eAktualizacjaStatus.zaktualizowany);
