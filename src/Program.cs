@@ -47,6 +47,11 @@ namespace Sprawdzarka
         private static System.Timers.Timer timerIcon = new System.Timers.Timer();
         public static System.Timers.Timer timerOnLine = new System.Timers.Timer();
 
+        // Ikony zasobnika wczytane raz: każdy odczyt z Properties.Resources tworzy nową ikonę.
+        private static System.Drawing.Icon IkonaNeutralna = Properties.Resources.nquire200_24;
+        private static System.Drawing.Icon IkonaCzerwona = Properties.Resources.nquire200_r24;
+        private static System.Drawing.Icon IkonaZolta = Properties.Resources.nquire200_y24;
+
         private static bool UstawieniaZaladowane = false;
         // Okno główne z ikoną w zasobniku
         private static frmGlowna OknoGlowne = null;
@@ -202,11 +207,11 @@ namespace Sprawdzarka
         private static void TimerElapsedIcon(object sender, ElapsedEventArgs e)
         {
             Ikona.TimmerElapsedIcon_Neutralna = !Ikona.TimmerElapsedIcon_Neutralna;
-            System.Drawing.Icon ikona = Properties.Resources.nquire200_24;
+            System.Drawing.Icon ikona = IkonaNeutralna;
             if (!Ikona.TimmerElapsedIcon_Neutralna && Ikona.Czerwona)
-                ikona = Properties.Resources.nquire200_r24;
+                ikona = IkonaCzerwona;
             else if (!Ikona.TimmerElapsedIcon_Neutralna && Ikona.Zolta)
-                ikona = Properties.Resources.nquire200_y24;
+                ikona = IkonaZolta;
 
             if (OknoGlowne != null)
                 OknoGlowne.UstawIkoneZasobnika(ikona);

@@ -21,7 +21,7 @@ namespace Sprawdzarka
             Program.timerOnLine.Elapsed += new System.Timers.ElapsedEventHandler(timerOnLine_Elapsed);
             Program.timerOnLine.Start();
 
-            tcpListener = new TcpListener(IPAdressServer.Get(), port);
+            tcpListener = new TcpListener(IPAdressServer.GetListen(), port);
         }
 
 

@@ -36,7 +36,7 @@ namespace Sprawdzarka
 
                 _clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 
-                IPEndPoint epServer = new IPEndPoint(IPAdressServer.Get(), _port);
+                IPEndPoint epServer = new IPEndPoint(IPAdressServer.GetListen(), _port);
                 _epServer = epServer;
                 _clientSocket.Bind(_epServer);
 
@@ -52,6 +52,7 @@ namespace Sprawdzarka
 
         public void Stop()
         {
+            Program.timerOnLine.Elapsed -= timerOnLine_Elapsed;
             _clientSocket.Close();
         }
 

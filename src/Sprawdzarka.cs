@@ -177,6 +177,8 @@ namespace Sprawdzarka
             {
                 // Rozłączenie urządzenia
                 Log.Instance.Error("Urządzenie '{0}' zostało odłączone od serwera", AdresIp);
+                // Zamknięte połączenie widzą też inne obiekty urządzenia, które je dzielą (lista urządzeń).
+                tcpClient.Close();
                 tcpClient = new TcpClient();
                 threadClient = null;
                 Program.Urzadzenia.ZmianaListy = true;

@@ -79,6 +79,11 @@ namespace Sprawdzarka
             _cenazkodu = Dodatki.CenaParse(cena);
         }
         
+        public Towar Kopia()
+        {
+            return (Towar)MemberwiseClone();
+        }
+
         // Zwraca cenę w odpowiednim formacie (0.00 waluta)
         public string CenaToString(Licencja licencja)
         {
@@ -165,8 +170,8 @@ namespace Sprawdzarka
         }
         private string _cenaWgWagiKodu(Licencja licencja)
         {
-            double cena = Double.Parse(WagaZKodu) * _cenazakg;
-            cena /= 100;
+            // Cena za kg jest w złotych (CenaZaKgSet), wynik zaokrąglony do groszy.
+            double cena = Math.Round(Double.Parse(WagaZKodu) * _cenazakg, 2, MidpointRounding.AwayFromZero);
             return _cenatostring(cena, licencja);
         }
         #endregion

@@ -118,7 +118,7 @@ namespace Sprawdzarka
                 {
                     using (var udpClient = new UdpClient())
                     {
-                        udpClient.Client.Bind(new IPEndPoint(IPAdressServer.Get(), multicastPort));
+                        udpClient.Client.Bind(new IPEndPoint(IPAdressServer.GetListen(), multicastPort));
                         udpClient.Client.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, new MulticastOption(IPAddress.Parse(multicastAddress)));
                         udpClient.Client.SendTimeout = 1000;
                         udpClient.Client.ReceiveTimeout = 1000;

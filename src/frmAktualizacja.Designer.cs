@@ -134,7 +134,6 @@ namespace Sprawdzarka
             this.Name = "frmAktualizacja";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Aktualizacja firmware";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAktualizacja_FormClosing);
             this.Load += new System.EventHandler(this.frmAktualizacja_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

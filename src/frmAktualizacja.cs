@@ -31,7 +31,6 @@ namespace Sprawdzarka
 
         private Sprawdzarka urzadzenie = null;
         private List<CzescAktualizacji> czesci = new List<CzescAktualizacji>();
-        private volatile bool aktualizacjaTrwa = false;
 
         public frmAktualizacja()
         {
@@ -170,8 +169,6 @@ namespace Sprawdzarka
                     return "błąd";
                 case eAktualizacjaStatus.pominiety:
                     return "pominięto";
-                case eAktualizacjaStatus.sprawdzanie:
-                    return "sprawdzanie...";
                 case eAktualizacjaStatus.zakazany:
                     return czesc.Dotyczy ? "brak pliku" : "nie dotyczy";
                 default:
@@ -186,7 +183,7 @@ namespace Sprawdzarka
 
         private void btnAktualizuj_Click(object sender, EventArgs e)
         {
-            if (urzadzenie == null || aktualizacjaTrwa || cmbZakres.SelectedIndex < 0)
+            if (urzadzenie == null || cmbZakres.SelectedIndex < 0)
             {
                 return;
             }
@@ -222,18 +219,12 @@ namespace Sprawdzarka
                 czesc.Wiersz.SubItems[3].Text = TekstStatusu(czesc);
             }
 
-            // Firmware główny idzie na końcu - po jego wgraniu urządzenie może się zrestartować.
-            List<CzescAktualizacji> kolejnosc = doWyslania.FindAll(c => c.Rodzaj != eAktualizacja.FirmwareGlowny);
-            kolejnosc.AddRange(doWyslania.FindAll(c => c.Rodzaj == eAktualizacja.FirmwareGlowny));
-
-            aktualizacjaTrwa = true;
             cmbZakres.Enabled = false;
             btnAktualizuj.Enabled = false;
-            btnZamknij.Enabled = false;
             Cursor = Cursors.WaitCursor;
 
             Sprawdzarka urz = urzadzenie;
-            new Thread(new ThreadStart(() => WyslijCzesci(urz, kolejnosc))) { IsBackground = true }.Start();
+            new Thread(new ThreadStart(() => WyslijCzesci(urz, doWyslania))) { IsBackground = true }.Start();
         }
 
         /// <summary>
@@ -306,10 +297,8 @@ namespace Sprawdzarka
 
         private void ZakonczAktualizacje(int bledy)
         {
-            aktualizacjaTrwa = false;
             cmbZakres.Enabled = true;
             btnAktualizuj.Enabled = true;
-            btnZamknij.Enabled = true;
             Cursor = Cursors.Default;
 
             if (bledy == 0)
@@ -325,16 +314,6 @@ namespace Sprawdzarka
         private void btnZamknij_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void frmAktualizacja_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // Okna nie można zamknąć w trakcie wysyłania - wątek aktualizuje jego kontrolki.
-            if (aktualizacjaTrwa)
-            {
-                MessageBox.Show("Trwa aktualizacja urządzenia. Poczekaj na jej zakończenie.", "Komunikat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                e.Cancel = true;
-            }
         }
     }
 }

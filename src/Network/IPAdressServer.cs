@@ -1,4 +1,5 @@
 using System.Net;
+using Sprawdzarka.Settings;
 
 namespace Sprawdzarka.Network
 {
@@ -38,6 +39,13 @@ namespace Sprawdzarka.Network
         internal static IPAddress Get()
         {
             return _ipAdress;
+        }
+
+        // Adres nasłuchu serwerów i wyszukiwania: z "Dowolny adapter sieciowy" wszystkie adresy komputera.
+        // Terminalom podaje się adres z Get().
+        internal static IPAddress GetListen()
+        {
+            return Parametry.SprawdzarkaSerwerDowolnyAdapterSieciowy ? IPAddress.Any : _ipAdress;
         }
     }
 }

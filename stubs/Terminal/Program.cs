@@ -7,7 +7,7 @@
 // Co robi:
 //  - wyszukiwanie: gniazdo UDP 239.255.255.250:19200 (ReuseAddress, członek grupy na własnym adresie);
 //    na CIT-DISCOVER-REQUEST odpowiada liniami "klucz: wartość" (łączonymi '\n') do nadawcy;
-//  - TCP (domyślnie): łączy się ze swojego adresu z serwerem (port 9101), ponawia co kilka sekund;
+//  - TCP (domyślnie): łączy się ze swojego adresu z serwerem 127.0.0.1:9101, ponawia co 3 s;
 //    na ESC 0xFC (informacje o urządzeniu) odpowiada liniami łączonymi '|' zakończonymi '\n';
 //    na tekst CIT-DISCOVER-REQUEST wysłany przez TCP NIE odpowiada;
 //  - UDP: datagramy do serwera na port 9000, nadawane i odbierane na własnym adresie na tym samym porcie;
@@ -47,29 +47,20 @@ namespace Sprawdzarka.Terminal
         public int PortFtp = 21;
         public bool BezFtp = false;
         public bool Czekaj = false;
-        public bool Hex = false;
 
         public static readonly string Pomoc =
 @"Terminal.exe – atrapa sieciowej sprawdzarki cen (uruchamiać w przestrzeni sieci z samym loopbackiem)
 
 Opcje (wszystkie opcjonalne):
   --adres IP             własny adres terminala (domyślnie 127.0.0.2)
-  --serwer IP            adres serwera Sprawdzarka (domyślnie 127.0.0.1)
   --tryb tcp|udp         rodzaj połączenia (domyślnie tcp)
-  --port-tcp N           port TCP serwera (domyślnie 9101)
-  --port-udp N           port UDP serwera i terminala (domyślnie 9000)
   --numer TEKST          numer seryjny (domyślnie ATRAPA + ostatni bajt adresu, np. ATRAPA002)
-  --nazwa TEKST          nazwa urządzenia („Device name”, domyślnie Terminal-atrapa)
   --wersja TEKST         wersja aplikacji/firmware (domyślnie 2.1.5)
-  --build TEKST          numer kompilacji aplikacji (domyślnie 100)
-  --wersja-sprzetu TEKST wersja sprzętu (domyślnie 1.0)
   --skaner TEKST         linia skanera (domyślnie ""Firmware v1.3.2; 1D"")
   --karta TEKST          wartość micro-sd (domyślnie OK; """" = brak karty)
   --ftp-katalog KATALOG  katalog serwera FTP (domyślnie /tmp/terminal-ADRES)
-  --ftp-port N           port FTP (domyślnie 21)
   --bez-ftp              nie uruchamiaj serwera FTP
   --czekaj               po końcu standardowego wejścia pracuj dalej (do Ctrl+C)
-  --hex                  wypisuj też surowe bajty każdego komunikatu
   --pomoc                ten opis
 
 Standardowe wejście: każda linia to odczytany kod kreskowy; /info wysyła informacje o urządzeniu,
@@ -90,28 +81,20 @@ Standardowe wejście: każda linia to odczytany kod kreskowy; /info wysyła info
                 switch (opcja)
                 {
                     case "--adres": u.Adres = IPAddress.Parse(wartosc()); break;
-                    case "--serwer": u.Serwer = IPAddress.Parse(wartosc()); break;
                     case "--tryb":
                         string tryb = wartosc().ToLowerInvariant();
                         if (tryb != "tcp" && tryb != "udp")
                             throw new ArgumentException("--tryb przyjmuje tcp albo udp");
                         u.TrybUdp = tryb == "udp";
                         break;
-                    case "--port-tcp": u.PortTcp = int.Parse(wartosc()); break;
-                    case "--port-udp": u.PortUdp = int.Parse(wartosc()); break;
                     case "--numer": u.NumerSeryjny = wartosc(); break;
-                    case "--nazwa": u.NazwaUrzadzenia = wartosc(); break;
                     case "--wersja": u.WersjaAplikacji = wartosc(); break;
-                    case "--build": u.Build = wartosc(); break;
-                    case "--wersja-sprzetu": u.WersjaSprzetu = wartosc(); break;
                     case "--skaner": u.Skaner = wartosc(); break;
                     case "--karta": u.KartaMicroSd = wartosc(); break;
                     case "--ftp-katalog": u.KatalogFtp = wartosc(); break;
-                    case "--ftp-port": u.PortFtp = int.Parse(wartosc()); break;
                     case "--bez-ftp": u.BezFtp = true; break;
                     case "--czekaj": u.Czekaj = true; break;
-                    case "--hex": u.Hex = true; break;
-                    case "--pomoc": case "-h": case "--help": case "/?":
+                    case "--pomoc":
                         Wyjscie.Pisz(Pomoc);
                         Environment.Exit(0);
                         break;
@@ -177,7 +160,7 @@ Standardowe wejście: każda linia to odczytany kod kreskowy; /info wysyła info
 
     /// <summary>
     /// Zamienia bajty od serwera na czytelny obraz ekranu: ESC % nowy ekran, ESC B n czcionka,
-    /// ESC . n pozycja, 0x03 koniec bloku, '\r'/'\n' nowa linia, pozostałe polecenia ESC nazwane.
+    /// ESC . n pozycja, 0x03 koniec bloku, '\r'/'\n' nowa linia, ESC 0xFC/ü informacje, ESC ý odświeżenie, inne nieznane.
     /// Stan (niepełne polecenie, niepełny znak UTF-8) przechodzi między kolejnymi odczytami TCP.
     /// </summary>
     internal class Ekran
@@ -285,37 +268,23 @@ Standardowe wejście: każda linia to odczytany kod kreskowy; /info wysyła info
                     return 2;
                 case (byte)'B':
                 case (byte)'.':
-                case (byte)']':
-                case (byte)'-':
                     if (i + 2 >= b.Length)
                         return koniecWiadomosci ? Nieznane(b, i, 2) : 0;
                     char arg = (char)b[i + 2];
                     if (kod == 'B')
                         _linia.Append("[czcionka " + arg + OpisCzcionki(arg) + "] ");
-                    else if (kod == '.')
-                        _linia.Append("[pozycja " + arg + OpisPozycji(arg) + "] ");
-                    else if (kod == ']')
-                        Komunikat("ESC ]" + arg + " – " + (arg == '0' ? "uśpienie skanera" : arg == '1' ? "wybudzenie skanera" : "skaner: nieznany argument"));
                     else
-                        Komunikat("ESC -" + arg + " – " + (arg == '0' ? "zawijanie wierszy wyłączone" : arg == '1' ? "zawijanie wierszy włączone" : "zawijanie wierszy: nieznany argument"));
+                        _linia.Append("[pozycja " + arg + OpisPozycji(arg) + "] ");
                     return 3;
-                case (byte)'$': Komunikat("ESC $ – wyczyść ekran"); return 2;
-                case (byte)'Z': Komunikat("ESC Z – restart urządzenia"); return 2;
-                case (byte)'^': Komunikat("ESC ^ – sygnał dźwiękowy"); return 2;
-                case (byte)'_': Komunikat("ESC _ – zapytanie o wersję firmware (atrapa nie odpowiada)"); return 2;
-                case (byte)'`': Komunikat("ESC ` – zapytanie o wersję firmware, wariant SG15 (atrapa nie odpowiada)"); return 2;
                 case 0xFC: return InformacjeOUrzadzeniu("ESC 0xFC (cp1252)", 2);
-                case 0xFD: Komunikat("ESC 0xFD (ý, cp1252) – odświeżenie grafiki/stanu"); return 2;
-                case 0xFE: Komunikat("ESC 0xFE (þ, cp1252) – pokaż konfigurację"); return 2;
                 case 0xC3:
-                    // te same polecenia zakodowane w UTF-8: ü = C3 BC, ý = C3 BD, þ = C3 BE
+                    // polecenia zakodowane w UTF-8: ü = C3 BC, ý = C3 BD
                     if (i + 2 >= b.Length)
                         return koniecWiadomosci ? Nieznane(b, i, 2) : 0;
                     switch (b[i + 2])
                     {
                         case 0xBC: return InformacjeOUrzadzeniu("ESC ü (UTF-8 C3 BC)", 3);
                         case 0xBD: Komunikat("ESC ý (UTF-8 C3 BD) – odświeżenie grafiki/stanu"); return 3;
-                        case 0xBE: Komunikat("ESC þ (UTF-8 C3 BE) – pokaż konfigurację"); return 3;
                     }
                     return Nieznane(b, i, 1);
                 default:
@@ -643,8 +612,6 @@ Standardowe wejście: każda linia to odczytany kod kreskowy; /info wysyła info
         private static void Odebrano(Ekran ekran, byte[] bufor, int n, bool koniecWiadomosci, string zrodlo, EndPoint nadawcaUdp)
         {
             var linie = new List<string> { "[" + Wyjscie.Czas() + "] << " + zrodlo + ", " + n + " B" };
-            if (_u.Hex)
-                linie.Add("   hex: " + Ekran.Hex(bufor, n));
             linie.AddRange(ekran.Przetworz(bufor, n, koniecWiadomosci));
             Wyjscie.Pisz(linie);
             for (int k = 0; k < ekran.ZapytaniaOInformacje; k++)

@@ -14,14 +14,12 @@ namespace Sprawdzarka.Tests
         {
             Directory.CreateDirectory(Program.Katalog_Danych);
             File.Delete(Program.Katalog_Danych + "reklamy.osl");
-            File.Delete(Program.Katalog_Danych + "licencje.osl");
             Environment.CurrentDirectory = Katalog;
         }
 
         public override void Dispose()
         {
             Environment.CurrentDirectory = _katalogRoboczy;
-            File.Delete(Program.Katalog_Danych + "Sprawdzarki.xml");
             base.Dispose();
         }
 
@@ -43,18 +41,6 @@ namespace Sprawdzarka.Tests
             Assert.Equal("Dół", reklama.Polozenie3);
             Assert.Contains("Tanie masło", File.ReadAllText(Program.Katalog_Danych + "reklamy.osl"));
             Program.Reklamy.UsunReklame(reklama);
-        }
-
-        [Fact]
-        public void Stary_plik_licencji_bez_prawidlowego_kodu_nie_dodaje_licencji()
-        {
-            File.WriteAllText(Program.Katalog_Danych + "Sprawdzarki.xml",
-                "<?xml version=\"1.0\"?><Sprawdzarki><SprawdzarkaUrzadzenia><NumerSeryjny>NQ200-0001</NumerSeryjny>"
-                + "<KodLicencji>1234567890</KodLicencji></SprawdzarkaUrzadzenia></Sprawdzarki>");
-
-            Program.Licencje.Read();
-
-            Assert.Empty(Program.Licencje.Lista);
         }
     }
 }

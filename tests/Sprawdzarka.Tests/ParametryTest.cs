@@ -31,4 +31,29 @@ namespace Sprawdzarka.Tests
             Directory.Delete(Katalog, true);
         }
     }
+
+    public class ParametryTests : ParametryTest
+    {
+        [Fact]
+        public void Save_i_Odczytaj_przywracaja_wartosci_a_zla_linia_zostawia_pole()
+        {
+            string plik = Path.Combine(Katalog, "dane", "config.ini");
+            Parametry.Program_Waluta = "złoty żółć";
+            Parametry.Program_OdczytBazyCzas = 7;
+            Parametry.Txt_Cena_w_groszach = false;
+            Assert.True(Parametry.Save(plik));
+
+            Parametry.Program_Waluta = "";
+            Parametry.Program_OdczytBazyCzas = 0;
+            Parametry.Txt_Cena_w_groszach = true;
+            Assert.True(Parametry.Odczytaj(plik));
+            Assert.Equal("złoty żółć", Parametry.Program_Waluta);
+            Assert.Equal(7, Parametry.Program_OdczytBazyCzas);
+            Assert.False(Parametry.Txt_Cena_w_groszach);
+
+            File.AppendAllText(plik, "Program_OdczytBazyCzas=pięć\n");
+            Assert.False(Parametry.Odczytaj(plik));
+            Assert.Equal(7, Parametry.Program_OdczytBazyCzas);
+        }
+    }
 }

@@ -58,7 +58,8 @@ namespace Sprawdzarka.Tests
                     {
                         try
                         {
-                            terminal.Connect(IPAddress.Loopback, port);
+                            // Z "Dowolnym adapterem sieciowym" serwer słucha na każdym adresie, nie tylko na 127.0.0.1.
+                            terminal.Connect(IPAddress.Parse("127.0.0.4"), port);
                         }
                         catch (SocketException) when (proba < 20)
                         {
@@ -67,6 +68,9 @@ namespace Sprawdzarka.Tests
                     }
                     // Serwer najpierw prosi o informacje o urządzeniu (ESC 0xFC).
                     Odbierz(terminal, "\u001B");
+                    terminal.Send(Encoding.ASCII.GetBytes("Serial number: SN-TCP|IP-Address: " + Terminal + "|micro-sd: OK\n"));
+                    for (int proba = 0; proba < 50 && Program.Urzadzenia.ListaGet().Single().NumerSeryjny != "SN-TCP"; proba++)
+                        Thread.Sleep(100);
                     terminal.Send(Encoding.ASCII.GetBytes("SN-TCP|" + kod + "\n"));
                     return Odbierz(terminal, "\u0003");
                 }
@@ -84,7 +88,12 @@ namespace Sprawdzarka.Tests
 
             Assert.Contains("DEMO Masło ekstra", ekran);
             Assert.Contains("demo zł", ekran);
-            Assert.Equal(Terminal, Program.Urzadzenia.ListaGet().Single().AdresIp);
+            Sprawdzarka wpis = Program.Urzadzenia.ListaGet().Single();
+            Assert.Equal(Terminal, wpis.AdresIp);
+            // Wpis z listy (z informacji o urządzeniu) dzieli połączenie i widzi jego zamknięcie.
+            for (int proba = 0; proba < 50 && wpis.tcpClient.Connected; proba++)
+                Thread.Sleep(100);
+            Assert.False(wpis.tcpClient.Connected);
         }
 
         [Fact]
@@ -116,6 +125,11 @@ namespace Sprawdzarka.Tests
             {
                 serwer.Stop();
             }
+            // Zatrzymany serwer UDP (np. tymczasowy z wyszukiwania) nie sprawdza już urządzeń pingiem.
+            Program.timerOnLine.Interval = 100;
+            Thread.Sleep(500);
+            Program.timerOnLine.Interval = 5000;
+            Assert.False(Program.Urzadzenia.ListaGet().Single().OnLine);
         }
 
         [Fact]
@@ -157,15 +171,18 @@ namespace Sprawdzarka.Tests
         {
             string ftp = Path.Combine(Katalog, "ftp");
             Directory.CreateDirectory(Path.Combine(ftp, "img"));
+            Program.Urzadzenia.ListaSprawdzarekDodaj(new Sprawdzarka(Terminal) { NumerSeryjny = "SN-FTP", WersjaFirmware = "2.1.5", Karta = "OK" });
+            Parametry.SprawdzarkaSiecTrybPracy = "Sprawdzarka";
+            // Bez serwera FTP wysyłka się nie udaje i nie jest liczona; baza idzie przy następnym odczycie.
+            Assert.Equal(0, Program.Towary.WyslijBaze(false));
+            Assert.Equal(0, Program.Towary.WyslijBaze(true));
             Process serwerFtp = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i " + Terminal + " -p 21 -w -d " + ftp) { UseShellExecute = false, RedirectStandardError = true });
             try
             {
                 Thread.Sleep(1500);
-                Program.Urzadzenia.ListaSprawdzarekDodaj(new Sprawdzarka(Terminal) { NumerSeryjny = "SN-FTP", WersjaFirmware = "2.1.5", Karta = "OK" });
-                Parametry.SprawdzarkaSiecTrybPracy = "Sprawdzarka";
 
                 Assert.Equal(1, Program.Urzadzenia.WyslijKonfiguracje());
-                Assert.Equal(1, Program.Towary.WyslijBaze(false));
+                Assert.Equal(1, Program.Towary.WyslijBaze(true));
 
                 string konfiguracja = File.ReadAllText(Path.Combine(ftp, "config.txt"));
                 Assert.Contains("SprawdzarkaSiecAdresSerwera = 127.0.0.1", konfiguracja);

@@ -65,6 +65,19 @@ namespace Sprawdzarka.Tests
         }
 
         [Fact]
+        public void Towary_WF_Mag_z_jednostka_i_cena_za_kg()
+        {
+            Parametry.Sql_Program = "WF-Mag";
+            Parametry.Sql_BazaDanych = "WFMag";
+            BazaDanych baza = new BazaDanych();
+
+            Assert.Equal(5, baza.ZaladujBaze());
+            Towar kielbasa = Assert.IsType<Towar>(baza.Pobierz("2000456"));
+            Assert.Equal("kg", kielbasa.JednostkaMiary);
+            Assert.Equal(24.90, kielbasa.CenaZaKg);
+        }
+
+        [Fact]
         public void Nieudane_polaczenie_daje_zero_towarow_i_blad_w_logu()
         {
             Parametry.Sql_BazaDanych = "NieMaTakiejBazy";

@@ -22,7 +22,7 @@ namespace Sprawdzarka.Tests
         [Fact]
         public void Plik_z_separatorem_i_kwalifikatorem()
         {
-            Plik("5901234123457;\"Masło ekstra\";\"Kostka 200 g\";599\r\n\r\n123;\"Chleb żytni\";\"\";349\r\n", "windows-1250");
+            Plik("5901234123457;\"Masło ekstra\";\"Kostka 200 g\";\"599\"\r\n\r\n123;\"Chleb żytni\";\"\";349\r\n", "windows-1250");
             Parametry.Txt_StalaSzerokosc = false;
             Parametry.Txt_Separator = ";";
             Parametry.Txt_Kwalifikator = "\"";
@@ -98,8 +98,15 @@ namespace Sprawdzarka.Tests
             Assert.Equal("01,250", towar.WagaZKodu);
             Assert.Equal("Ser gouda", towar.Nazwa);
             Licencja pelna = new Licencja { Rodzaj = ELicencje.Pelna };
-            Assert.Contains("Cena za kg/l: 29.90 zł", Encoding.UTF8.GetString(Dodatki.KomunikatNaSprawdzarke(towar, pelna, false)));
+            string komunikat = Encoding.UTF8.GetString(Dodatki.KomunikatNaSprawdzarke(towar, pelna, false));
+            Assert.Contains("Cena za kg/l: 29.90 zł", komunikat);
+            Assert.Contains("37.38 zł", komunikat);
             Assert.Null(baza.Pobierz("2200123012505"));
+            // Odczyt wagowy nie zmienia towaru w bazie.
+            Assert.False(Assert.IsType<Towar>(baza.Pobierz("123")).CzyKodWagowy);
+
+            Parametry.Program_RodzajDanych = "test";
+            Assert.Equal("2100123012505", Assert.IsType<Towar>(baza.Pobierz("2100123012505")).Opis);
         }
     }
 }

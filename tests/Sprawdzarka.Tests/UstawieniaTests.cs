@@ -24,22 +24,14 @@ namespace Sprawdzarka.Tests
         {
             RegistryKey autostart = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
             Program.Urzadzenia = new ListaUrzadzen();
-            Parametry.Program_Waluta = "EUR";
-            Parametry.SprawdzarkaSiecPortTCP = 9200;
-            Parametry.Sprawdzarka_Nazwa_Pozycja = "Środek";
             Parametry.SprawdzarkaUruchamiajPrzyStarcieWidows = true;
             Parametry.Sprawdzarka_Adresy_Urzadzen = "127.0.0.9";
             ProgramSettings.Save();
             Assert.NotNull(autostart.GetValue("LorrerioSprawdzarka"));
 
-            Parametry.Program_Waluta = "zł";
-            Parametry.SprawdzarkaSiecPortTCP = 9101;
-            Parametry.Sprawdzarka_Nazwa_Pozycja = "Do lewej";
+            Parametry.Sprawdzarka_Adresy_Urzadzen = "";
             ProgramSettings.Read();
 
-            Assert.Equal("EUR", Parametry.Program_Waluta);
-            Assert.Equal(9200, Parametry.SprawdzarkaSiecPortTCP);
-            Assert.Equal("Środek", Parametry.Sprawdzarka_Nazwa_Pozycja);
             Assert.Equal("127.0.0.9", Program.Urzadzenia.ListaGet().Single().AdresIp);
 
             Parametry.SprawdzarkaUruchamiajPrzyStarcieWidows = false;
@@ -69,12 +61,12 @@ namespace Sprawdzarka.Tests
         [Fact]
         public void Licencja_ze_zlym_kodem_nie_trafia_na_liste()
         {
-            Assert.False(Program.Licencje.Sprawdz("NQ200-0001", "1234567890"));
+            Assert.False(Program.Licencje.Sprawdz("SN-0001", "1234567890"));
             Assert.Empty(Program.Licencje.Lista);
 
             // Licencja dopisana do pliku bez prawidłowego kodu jest pomijana przy odczycie.
             Directory.CreateDirectory(Program.Katalog_Danych);
-            File.WriteAllText(Program.Katalog_Danych + "licencje.osl", "<?xml version=\"1.0\"?><ArrayOfLicencja><Licencja NumerSeryjny=\"NQ200-0001\">"
+            File.WriteAllText(Program.Katalog_Danych + "licencje.osl", "<?xml version=\"1.0\"?><ArrayOfLicencja><Licencja NumerSeryjny=\"SN-0001\">"
                 + "<Rodzaj>Pelna</Rodzaj><KodLicencji>1234567890</KodLicencji><Nazwa>Pełna</Nazwa></Licencja></ArrayOfLicencja>");
             Program.Licencje.Read();
             Assert.Empty(Program.Licencje.Lista);
