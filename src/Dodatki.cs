@@ -148,7 +148,7 @@ namespace Sprawdzarka
                         // The description block, including its font and position codes, is sent
                         // only when the active data source provides descriptions; otherwise the
                         // second pass adds nothing.
-                        if ((Parametry.Program_RodzajDanych.Equals("sql") && Parametry.Sql_OpisTowaru == true) || (Parametry.Program_RodzajDanych.Equals("txt") && Parametry.Txt_OpisTowaru > 0)
+                        if ((Parametry.Program_RodzajDanych.Equals("sql") && Parametry.Sql_OpisTowaru == true) || (Parametry.Program_RodzajDanych.Equals("txt") && (Parametry.Txt_StalaSzerokosc ? Parametry.Txt_OpisTowaru_Poczatek != 0 && Parametry.Txt_OpisTowaru_Koniec != 0 : Parametry.Txt_OpisTowaru > 0))
                             )
                         {
                             switch (Parametry.Sprawdzarka_Opis_Czcionka)

@@ -46,17 +46,19 @@ namespace Sprawdzarka.Tests
         [Fact]
         public void Plik_o_stalej_szerokosci()
         {
-            // Rekord: kod 1-13, nazwa 14-23, cena 24-27 i znak nowej linii (28 znaków).
-            Plik("5901234123457Chleb     0349\n0000000000123Bułka żytn0059\n", "windows-1250");
+            // Rekord: kod 1-13, nazwa 14-23, opis 24-35, cena 36-39 i znak nowej linii (40 znaków).
+            Plik("5901234123457Chleb     Krojony 500g0349\n0000000000123Bułka żytnPaczka 6 szt0059\n", "windows-1250");
             Parametry.Txt_StalaSzerokosc = true;
-            Parametry.Txt_DlugoscRekordu = 28;
+            Parametry.Txt_DlugoscRekordu = 40;
             Parametry.Txt_KodKreskowy_Poczatek = 1;
             Parametry.Txt_KodKreskowy_Koniec = 13;
             Parametry.Txt_NazwaTowaru_Poczatek = 14;
             Parametry.Txt_NazwaTowaru_Koniec = 23;
-            Parametry.Txt_OpisTowaru_Poczatek = 0;
-            Parametry.Txt_Cena_Poczatek = 24;
-            Parametry.Txt_Cena_Koniec = 27;
+            Parametry.Txt_OpisTowaru = 0;
+            Parametry.Txt_OpisTowaru_Poczatek = 24;
+            Parametry.Txt_OpisTowaru_Koniec = 35;
+            Parametry.Txt_Cena_Poczatek = 36;
+            Parametry.Txt_Cena_Koniec = 39;
 
             BazaDanych baza = new BazaDanych();
             Assert.Equal(2, baza.ZaladujBaze());
@@ -65,6 +67,10 @@ namespace Sprawdzarka.Tests
             Assert.Equal("0000000000123", tabela.Rows[1]["kod"]);
             Assert.Equal("Bułka żytn", tabela.Rows[1]["nazwa"]);
             Assert.Equal("0.59 zł", tabela.Rows[1]["cenanowa"]);
+
+            // Opis wczytany według pozycji trafia do komunikatu dla terminala.
+            Towar chleb = Assert.IsType<Towar>(baza.Pobierz("5901234123457"));
+            Assert.Contains("DEMO Krojony 500g\u0003", Encoding.UTF8.GetString(Dodatki.KomunikatNaSprawdzarke(chleb, new Licencja(), false)));
         }
 
         [Fact]
