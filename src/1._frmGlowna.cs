@@ -104,10 +104,11 @@ namespace Sprawdzarka
             opc_SerwerAdapterSieciowy.DataSource = Dodatki.ListaAdapterowNazwa();
             try
             {
-                // FindString returns -1 when the saved adapter name is not in the list, so the
+                // Entries read "address (adapter)" and the saved value is the address, matched
+                // with the " (" after it. FindString returns -1 when it is not in the list, so the
                 // indexer throws. The catch then falls back to the first adapter, or leaves
                 // nothing selected when the list is empty.
-                opc_SerwerAdapterSieciowy.SelectedItem = opc_SerwerAdapterSieciowy.Items[opc_SerwerAdapterSieciowy.FindString(Parametry.SprawdzarkaSerwerAdapterSieciowy)];
+                opc_SerwerAdapterSieciowy.SelectedItem = opc_SerwerAdapterSieciowy.Items[opc_SerwerAdapterSieciowy.FindString(Parametry.SprawdzarkaSerwerAdapterSieciowy + " (")];
             }
             catch
             {
@@ -624,6 +625,8 @@ namespace Sprawdzarka
                 // A null reader adds nothing.
                 while (czytnik.Read())                
                     sql_Cena_cmb.Items.Add(czytnik["nazwa"].ToString());
+                // Zamknięcie czytnika zamyka też jego połączenie.
+                czytnik.Close();
             }
         }
 

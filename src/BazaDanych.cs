@@ -547,6 +547,10 @@ namespace Sprawdzarka
                                 towar.CenaSet(odpowiedz[1]);
                             }
 
+                            // Połączenie zostaje otwarte dla następnych skanów, kursor nie.
+                            reader.Close();
+                            command.Dispose();
+
                             result = towar;
                         }
                     }
@@ -655,10 +659,11 @@ namespace Sprawdzarka
                             string pZapytanieSql = wczytajZapytanieSqlTowary();
 
                             // An unknown program name gives an empty query. The method returns 0
-                            // early, which skips the loyalty import and leaves the flag true, and
-                            // TimerElapsed then waits on that flag forever.
+                            // early and skips the loyalty import; the flag is cleared first, or
+                            // TimerElapsed would wait on it forever.
                             if (pZapytanieSql.Equals(""))
                             {
+                                _bazaWczytywanie = false;
                                 return 0;
                             }
 
@@ -690,7 +695,7 @@ namespace Sprawdzarka
             }
             catch (Exception ex)
             {
-                result = 0;
+                result = -1;
             }
 
             // Załaduj bazę systemu lojalnościowego.
@@ -698,14 +703,9 @@ namespace Sprawdzarka
 
             _bazaWczytywanie = false;
 
-            // Negative error codes from the loaders are turned into 0, so callers always get a
-            // count of 0 or more.
-            if (result < 0)
-            {
-                result = 0;
-            }
-
-            if (Parametry.Program_ZapisujWLoguAktualizacjeBazyTowarow)
+            // Negative error codes from the loaders reach the callers, which report a failed
+            // load and do not send the product base to the devices.
+            if (Parametry.Program_ZapisujWLoguAktualizacjeBazyTowarow && result >= 0)
             {
                 Log.Instance.Info("Zaimportowano {0} towarów z bazy danych.", result);
             }
@@ -797,7 +797,8 @@ namespace Sprawdzarka
 
             StreamReader SrPlikOdczyt = null;
 
-            _baza = new List<Towar>();
+            // Nowa lista zastępuje _baza dopiero po odczycie, więc skany w trakcie widzą poprzednią.
+            List<Towar> baza = new List<Towar>();
 
             Encoding enc;
 
@@ -916,7 +917,7 @@ namespace Sprawdzarka
                                 pozycja.CenaSet(txt_odczyt.Substring(Parametry.Txt_Cena_Poczatek-1, Parametry.Txt_Cena_Koniec-Parametry.Txt_Cena_Poczatek+1));
                             }
 
-                            _baza.Add(pozycja);
+                            baza.Add(pozycja);
                             wynik++;
                             txt_odczyt = "";
                         }
@@ -974,7 +975,7 @@ namespace Sprawdzarka
                                 pozycja.CenaSet(txt_odczyt_podzielony[Parametry.Txt_Cena - 1]);
                             }
 
-                            _baza.Add(pozycja);
+                            baza.Add(pozycja);
                             wynik++;
                         }
                     }
@@ -982,15 +983,16 @@ namespace Sprawdzarka
             }
             catch (Exception ex)
             {
-                // On any read error the whole load returns -1. Rows already added stay in _baza,
-                // but the count reported to callers becomes 0.
+                // On any read error the whole load returns -1. Rows already added stay in _baza.
                 wynik = -1;
                 Log.Instance.Error("Połączenie z plikiem TXT nie powiodło się. Komunikat błędu: {0}", ex.Message);
                 Console.WriteLine("Błąd importu danych: " + ex.Message);
             }
 
+            _baza = baza;
+
             // If the file could not be opened, SrPlikOdczyt is still null here and Close throws.
-            // ZaladujBaze's catch then reports 0.
+            // ZaladujBaze's catch then reports -1.
             SrPlikOdczyt.Close();
 
             return wynik;
@@ -1003,7 +1005,8 @@ namespace Sprawdzarka
         private int zaladowanie_bazy_z_sql(String pZapytanieSql)
         {
             int result = 0;
-            _baza = new List<Towar>();
+            // Nowa lista zastępuje _baza dopiero po odczycie, więc skany w trakcie widzą poprzednią.
+            List<Towar> baza = new List<Towar>();
 
             try
             {
@@ -1028,8 +1031,8 @@ namespace Sprawdzarka
                         {
                             using (OleDbCommand command = new OleDbCommand(pZapytanieSql, conn))
                             {
-                                _baza = FillListSQL(command);
-                                result = _baza.Count;
+                                baza = FillListSQL(command);
+                                result = baza.Count;
                             }
                         }
 
@@ -1065,7 +1068,7 @@ namespace Sprawdzarka
 
                             try
                             {
-                                _baza = FillListSQL(command);
+                                baza = FillListSQL(command);
                             }
                             catch (Exception ex)
                             {
@@ -1074,7 +1077,7 @@ namespace Sprawdzarka
 
                             // A conversion failure leaves the empty list created above, so the
                             // count is 0, not -1. This is unlike a connection failure.
-                            result = _baza.Count();
+                            result = baza.Count();
                         }
 
                         Sql_MSSQL_Rozlacz();
@@ -1091,6 +1094,7 @@ namespace Sprawdzarka
                 result = -1;
             }
 
+            _baza = baza;
             return result;
         }
 
@@ -1272,11 +1276,11 @@ namespace Sprawdzarka
         /** @brief: Funkcja dokonująca zamiany kodowania w znakach. */
         private String zmienKodowanie(String str)
         {
-            // Konwersja UTF-8.
+            // Konwersja UTF-8; znacznik FORcom Market 3 oznacza UTF-8, jak w czytniku pliku.
             byte[] srcBytes = Encoding.Convert(
-                Encoding.GetEncoding(Kodowanie),
+                StringConvert.Kodowanie(Kodowanie),
                 Encoding.UTF8,
-                Encoding.GetEncoding(Kodowanie).GetBytes(str));
+                StringConvert.Kodowanie(Kodowanie).GetBytes(str));
             return Encoding.UTF8.GetString(srcBytes);
         }
 
@@ -1490,8 +1494,9 @@ namespace Sprawdzarka
                     list.Add(pozycja);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Log.Instance.Error("Konwersja danych z bazy OLE DB nie powiodła się. Komunikat błędu: {0}", ex.Message);
             }
 
             return list;

@@ -562,6 +562,10 @@ namespace Sprawdzarka
             {
                 return false;
             }
+            finally
+            {
+                ping.Dispose();
+            }
         }
 
         public static string WersjaPliku(string plik)
@@ -685,8 +689,9 @@ namespace Sprawdzarka
         }
 
         /// <summary>
-        /// Tries the comma as decimal separator first and then the dot, so the result does not
-        /// depend on which separator the input uses; empty or unparsable input gives 0.
+        /// Takes a comma or a dot as the decimal separator, whatever the system's own separator
+        /// is, so the result does not depend on which one the input uses; empty or unparsable
+        /// input gives 0.
         /// </summary>
         public static double CenaParse(string cena)
         {
@@ -697,7 +702,7 @@ namespace Sprawdzarka
 
             try
             {
-                cenaLiczba = double.Parse(cena.Trim().Replace(".", ","));
+                cenaLiczba = double.Parse(cena.Trim().Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -804,17 +809,17 @@ namespace Sprawdzarka
                 {
                     if (firm.Rodzaj == tmpFirmware.Rodzaj)
                     {
-                        // A newer file updates the existing entry in place and sets dodacNowa so
-                        // it is not also added; an older or equal file of the same kind still
-                        // falls through and is appended as another entry.
-                        if (Dodatki.CzyFirmwareNowy(firm.Wersja, tmpFirmware.Wersja) < 0)
+                        // A newer file updates the existing entry in place; an older, equal or
+                        // unparsable file of the same kind leaves it. Either way dodacNowa is set,
+                        // so each kind has one entry.
+                        if (Dodatki.CzyFirmwareNowy(firm.Wersja, tmpFirmware.Wersja) > 0)
                         {
                             firm.Plik = tmpFirmware.Plik;
                             firm.Rodzaj = tmpFirmware.Rodzaj;
                             firm.Wersja = tmpFirmware.Wersja;
-                            dodacNowa = true;
-                            break;
                         }
+                        dodacNowa = true;
+                        break;
                     }
                 }
 

@@ -199,6 +199,7 @@ namespace Sprawdzarka
                 Settings.Parametry.SprawdzarkaKomunikatBladCzasWyswietlania = Konfiguracja.SprawdzarkaKomunikatBladCzasWyswietlania;
                 Settings.Parametry.SprawdzarkaKomunikatCzasWyswietlania = Konfiguracja.SprawdzarkaKomunikatCzasWyswietlania;
             }
+            Konfiguracja.Dispose();
         }
 
         /// <summary>
@@ -338,7 +339,7 @@ namespace Sprawdzarka
                 Program.Reklamy.DodajReklame(okno_reklama.reklama);
                 ReklamyOdswierz();
             }
-            
+            okno_reklama.Dispose();
         }
 
         /// <summary>
@@ -378,6 +379,7 @@ namespace Sprawdzarka
                     Program.Reklamy.ZmienReklame(nazwa, okno_reklama.reklama);
                     ReklamyOdswierz();
                 }
+                okno_reklama.Dispose();
             }
         }
 

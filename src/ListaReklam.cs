@@ -469,7 +469,7 @@ namespace Sprawdzarka
 
         /// <summary>
         /// Serializes Program.Reklamy.Lista, not this.Lista, so it is correct only for the global
-        /// instance. Write errors are swallowed.
+        /// instance. Write errors are logged.
         /// </summary>
         public void Save()
         {
@@ -484,8 +484,9 @@ namespace Sprawdzarka
                 }
                 return;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.Instance.Error("Podczas zapisu reklam wystąpił błąd. Komunikat błędu: {0}", ex.Message);
             }
         }
         /// <summary>
@@ -539,8 +540,9 @@ namespace Sprawdzarka
                     ImportOldAdFile();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.Instance.Error("Podczas odczytu reklam wystąpił błąd. Komunikat błędu: {0}", ex.Message);
             }
         }
 

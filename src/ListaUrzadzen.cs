@@ -85,7 +85,9 @@ namespace Sprawdzarka
                 }
                 else
                 {
-                    // Also logged when an empty address was rejected, not only on an update.
+                    // Also logged when an empty address was rejected, not only on an update; an
+                    // empty address is not added, so the result is false.
+                    bAdd = false;
                     Log.Instance.Info("Dane urządzenia '{0}' zostały zaktualizowane", sprawdzarka.AdresIp);
                 }
             }
@@ -112,12 +114,12 @@ namespace Sprawdzarka
         public void AktualizujLicencję(Sprawdzarka sprawdzarka, Licencja licencja)
         {
             // The query is lazy and runs only inside the lock. AcquireWriterLock throws after 500
-            // ms, and then Release in finally throws as well.
+            // ms; it is taken before the try, so finally releases only a lock that is held.
             var urzadzenia = Lista.Where(s => s.NumerSeryjny.Equals(sprawdzarka.NumerSeryjny));
 
+            UrzadzeniaLock.AcquireWriterLock(500);
             try
             {
-                UrzadzeniaLock.AcquireWriterLock(500);
                 if (urzadzenia.Count() > 0)
                 {
                     // Aktualizacja informacji
@@ -134,9 +136,9 @@ namespace Sprawdzarka
         {
             var urzadzenia = Lista.Where(s => s.NumerSeryjny.Equals(sprawdzarka.NumerSeryjny));
 
+            UrzadzeniaLock.AcquireWriterLock(500);
             try
             {
-                UrzadzeniaLock.AcquireWriterLock(500);
                 if (urzadzenia.Count() > 0)
                 {
                     // Aktualizacja informacji

@@ -119,6 +119,18 @@ namespace Sprawdzarka
             {
                 Log.Instance.Error("Podczas odbierania danych przez Serwer UDP wystąpił błąd. Komunikat błędu: {0}", ex.Message);
                 Log.Instance.Debug("Szczegóły błędu: {0}", ex.ToString());
+
+                // Błąd jednego odbioru (np. zresetowane połączenie po wysłaniu do urządzenia
+                // z zamkniętym portem) nie kończy odbierania.
+                try
+                {
+                    _byteData = new byte[1024];
+                    _clientSocket.BeginReceiveFrom(_byteData, 0, _byteData.Length, SocketFlags.None, ref _epServer, new AsyncCallback(OnReceive), null);
+                }
+                catch (ObjectDisposedException)
+                {
+                    // Serwer zatrzymany w międzyczasie.
+                }
             }
 
         }

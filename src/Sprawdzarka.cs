@@ -165,8 +165,13 @@ namespace Sprawdzarka
                         break;
 
                     string s = new ASCIIEncoding().GetString(Buffer, 0, bytesRead);
-                    string[] admissibleData = s.Split((char)10);
-                    ProcessReceivedData(admissibleData);
+                    // Jeden odczyt może nieść kilka linii (np. informacje o urządzeniu i skan);
+                    // każda jest obsługiwana osobno, tak jak podział pojedynczej linii z '\n'.
+                    foreach (string linia in s.Split((char)10))
+                    {
+                        if (linia.Length > 0)
+                            ProcessReceivedData(new string[] { linia, "" });
+                    }
                 }
             }
             catch (Exception ex)

@@ -126,7 +126,7 @@ namespace Sprawdzarka
 
         /// <summary>
         /// Opens the connection only when it is closed and leaves it open afterwards. Any error
-        /// ends reading and returns the rows read so far.
+        /// is logged, ends reading and returns the rows read so far.
         /// </summary>
         private List<KartaLojalnosciowa> SQLToListaKartLojanosciowych(System.Data.SqlClient.SqlCommand command)
         {
@@ -153,8 +153,17 @@ namespace Sprawdzarka
                     ListaKartLojanosciowych.Add(NowaKarta);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Log.Instance.Error("Odczyt kart lojalnościowych z bazy SQL nie powiódł się. Komunikat błędu: {0}", ex.Message);
+            }
+            finally
+            {
+                // Otwarty czytnik blokowałby połączenie dla następnych poleceń.
+                if (sqlReader != null)
+                {
+                    sqlReader.Close();
+                }
             }
 
 

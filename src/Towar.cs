@@ -108,7 +108,8 @@ namespace Sprawdzarka
 
         private string _cenatostring(double cena, Licencja licencja)
         {
-            return _cenatostring(cena.ToString(), licencja);
+            // Zaokrąglenie do groszy, bo niżej nadmiarowe cyfry są obcinane.
+            return _cenatostring(Math.Round(cena, 2, MidpointRounding.AwayFromZero).ToString(), licencja);
         }
         private string _cenatostring(string cena, Licencja licencja)
         {

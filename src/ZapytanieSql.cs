@@ -58,9 +58,9 @@ namespace Sprawdzarka
 		public static string Cdn_Optima = "SELECT t.Twr_EAN as kod, t.Twr_Nazwa as nazwa, t.Twr_Opis as opis, t.Twr_JM as jm, c.Twc_Wartosc as cena, case when t.Twr_WagaKG > 0 then c.TwC_Wartosc / t.Twr_WagaKG else c.TwC_Wartosc end as cenazakg FROM CDN.Towary as t, CDN.TwrCeny as c WHERE c.TwC_TwrID = t.Twr_TwrId AND c.TwC_TwCNumer = t.Twr_TwCNumer ORDER BY t.Twr_EAN ASC";
 		/// <summary>
 		/// Only active products are returned, and only those that have a barcode and a price above
-		/// 0.01.
+		/// 0.01. A Gramatura that is not positive gives cenazakg 0.
 		/// </summary>
-		public static string Kc_Firma = "SELECT Towary.KodPaskowy as kod, Towary.Nazwa as nazwa, Towary.Opis as opis, Jednostki.Nazwa as jm, Towary.ce_sb as cena, (Towary.ce_sb / Towary.Gramatura) as cenazakg FROM Towary, Jednostki WHERE Towary.Status = TRUE AND Towary.KodPaskowy IS NOT NULL AND Towary.ce_sb > 0.01 AND Towary.IdJednostki = Jednostki.Id ORDER BY Towary.KodPaskowy ASC";
+		public static string Kc_Firma = "SELECT Towary.KodPaskowy as kod, Towary.Nazwa as nazwa, Towary.Opis as opis, Jednostki.Nazwa as jm, Towary.ce_sb as cena, IIF(Towary.Gramatura > 0, Towary.ce_sb / Towary.Gramatura, 0) as cenazakg FROM Towary, Jednostki WHERE Towary.Status = TRUE AND Towary.KodPaskowy IS NOT NULL AND Towary.ce_sb > 0.01 AND Towary.IdJednostki = Jednostki.Id ORDER BY Towary.KodPaskowy ASC";
 		/// <summary>
 		/// A missing description becomes an empty string. This query returns neither jm nor
 		/// cenazakg.

@@ -178,9 +178,9 @@ namespace Sprawdzarka
             // it finishes.
             foreach (System.Data.DataRow dr in System.Data.Sql.SqlDataSourceEnumerator.Instance.GetDataSources().Rows)
             {
-                // A default instance has an empty InstanceName and is listed by server name alone.
-                // Named instances are listed as SERVER\INSTANCE.
-                if (dr["InstanceName"].Equals(""))
+                // A default instance has an empty or null InstanceName and is listed by server name
+                // alone. Named instances are listed as SERVER\INSTANCE.
+                if (dr["InstanceName"].ToString().Equals(""))
                 {
                     sql_cmbSerserSql.Items.Add(dr["ServerName"].ToString());
                 }
@@ -234,12 +234,12 @@ namespace Sprawdzarka
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand(sqlDatabases, myConnection);
                 System.Data.SqlClient.SqlDataReader myReader = myCommand.ExecuteReader();
 
-                // Room for at most 256 names. The count of names actually read is kept in dbCount.
-                string[] databases = new string[256];
+                // The count of names actually read is kept in dbCount.
+                List<string> databases = new List<string>();
                 int dbCount = 0;
                 while (myReader.Read())
                 {
-                    databases[dbCount] = myReader[0].ToString();
+                    databases.Add(myReader[0].ToString());
                     dbCount++;
                 }
                 // The reader must be closed before ChangeDatabase runs, because the connection
@@ -248,11 +248,16 @@ namespace Sprawdzarka
 
                 for (int x = 0; x < dbCount; x++)
                 {
-                    // Only databases the login can switch into get listed. The first
-                    // ChangeDatabase that throws jumps to the catch, so names after it are not
-                    // added.
-                    myConnection.ChangeDatabase(databases[x]); //Zmiana bazy danych
-                    sql_cmbBazaDanych.Items.Add(databases[x]);
+                    // Only databases the login can switch into get listed. One it cannot enter is
+                    // skipped and the names after it are still checked.
+                    try
+                    {
+                        myConnection.ChangeDatabase(databases[x]); //Zmiana bazy danych
+                        sql_cmbBazaDanych.Items.Add(databases[x]);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
             catch

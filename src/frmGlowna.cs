@@ -202,9 +202,11 @@ namespace Sprawdzarka {
     }
 
     private void spr_btnUsun_Click(object sender, EventArgs e) {
+      // With no selected row there is nothing to remove.
+      if (this.spr_dgvSprawdzarki.SelectedRows.Count == 0)
+        return;
       Sprawdzarka sprawdzarka = new Sprawdzarka();
-      // Assumes at least one selected row; with none, SelectedRows[0] throws. Only IP and serial
-      // number are copied into the object passed for removal.
+      // Only IP and serial number are copied into the object passed for removal.
       sprawdzarka.AdresIp = this.spr_dgvSprawdzarki.SelectedRows[0].Cells["IP"].Value.ToString();
       sprawdzarka.NumerSeryjny = this.spr_dgvSprawdzarki.SelectedRows[0].Cells["NumerSeryjny"].Value.ToString();
       Program.Urzadzenia.UsunUrzadzenie(sprawdzarka);

@@ -280,7 +280,7 @@ namespace Sprawdzarka
             // 
             this.SprawdzarkaSiecPort_num.Location = new System.Drawing.Point(190, 85);
             this.SprawdzarkaSiecPort_num.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});

@@ -121,7 +121,7 @@ namespace Sprawdzarka
             {
                 // Only the port of the currently selected type is written, so the other type's
                 // stored port is left unchanged. The cast is exact because the control holds whole
-                // numbers up to 65536.
+                // numbers up to 65535.
                 SprawdzarkaSiecPortTcp = (int)SprawdzarkaSiecPort_num.Value;
             }
             else
@@ -223,7 +223,7 @@ namespace Sprawdzarka
             if (SprawdzarkaSiecRodzajPolaczenia.Equals("TCP"))
             {
                 // NumericUpDown.Value throws when given a value outside Minimum..Maximum. The
-                // stored port must be 1..65536 before the dialog loads, and the field defaults to
+                // stored port must be 1..65535 before the dialog loads, and the field defaults to
                 // 0.
                 SprawdzarkaSiecPort_num.Value = SprawdzarkaSiecPortTcp;
             }
@@ -234,10 +234,11 @@ namespace Sprawdzarka
 
             try
             {
-                // FindString does a case-insensitive prefix match and returns -1 when nothing
-                // matches. Items[-1] then throws, and the catch selects the first address instead.
-                // The selection stays empty only when the adapter list has no entries.
-                SprawdzarkaSiecAdresSerwera_cmb.SelectedItem = SprawdzarkaSiecAdresSerwera_cmb.Items[SprawdzarkaSiecAdresSerwera_cmb.FindString(SprawdzarkaSiecAdresSerwera)];
+                // Entries read "address (adapter)", so the stored address is matched with the " ("
+                // after it; FindString returns -1 when nothing matches. Items[-1] then throws, and
+                // the catch selects the first address instead. The selection stays empty only when
+                // the adapter list has no entries.
+                SprawdzarkaSiecAdresSerwera_cmb.SelectedItem = SprawdzarkaSiecAdresSerwera_cmb.Items[SprawdzarkaSiecAdresSerwera_cmb.FindString(SprawdzarkaSiecAdresSerwera + " (")];
             }
             catch
             {

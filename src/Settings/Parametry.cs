@@ -257,10 +257,9 @@ namespace Sprawdzarka.Settings
                             // x.
                             if (fi.Name == ParseText2(linia, "=", 0))
                             {
-                                // Only the part between the first and second "=" is taken, so a
-                                // value holding "=" is cut there; a line with no "=" gives an
-                                // empty value.
-                                String sCont = ParseText2(linia, "=", 1);
+                                // Everything after the first "=" is the value, so a value may hold
+                                // "="; a line with no "=" gives an empty value.
+                                String sCont = linia.IndexOf('=') >= 0 ? linia.Substring(linia.IndexOf('=') + 1) : "";
                                 try
                                 {
                                     // Set before conversion, so a failed line after a good one

@@ -41,15 +41,18 @@ namespace Sprawdzarka.Tests
             Parametry.Program_Waluta = "złoty żółć";
             Parametry.Program_OdczytBazyCzas = 7;
             Parametry.Txt_Cena_w_groszach = false;
+            Parametry.Sql_Haslo = "ha=sło=";
             Assert.True(Parametry.Save(plik));
 
             Parametry.Program_Waluta = "";
             Parametry.Program_OdczytBazyCzas = 0;
             Parametry.Txt_Cena_w_groszach = true;
+            Parametry.Sql_Haslo = "";
             Assert.True(Parametry.Odczytaj(plik));
             Assert.Equal("złoty żółć", Parametry.Program_Waluta);
             Assert.Equal(7, Parametry.Program_OdczytBazyCzas);
             Assert.False(Parametry.Txt_Cena_w_groszach);
+            Assert.Equal("ha=sło=", Parametry.Sql_Haslo);
 
             File.AppendAllText(plik, "Program_OdczytBazyCzas=pięć\n");
             Assert.False(Parametry.Odczytaj(plik));

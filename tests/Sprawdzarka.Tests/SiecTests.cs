@@ -45,7 +45,7 @@ namespace Sprawdzarka.Tests
             return odebrane.ToString();
         }
 
-        private static string SkanTcp(string kod, int port)
+        private static string SkanTcp(string kod, int port, string koniec = "\u0003")
         {
             SerwerTcp serwer = new SerwerTcp(port);
             new Thread(serwer.Start) { IsBackground = true }.Start();
@@ -72,7 +72,7 @@ namespace Sprawdzarka.Tests
                     for (int proba = 0; proba < 50 && Program.Urzadzenia.ListaGet().Single().NumerSeryjny != "SN-TCP"; proba++)
                         Thread.Sleep(100);
                     terminal.Send(Encoding.ASCII.GetBytes("SN-TCP|" + kod + "\n"));
-                    return Odbierz(terminal, "\u0003");
+                    return Odbierz(terminal, koniec);
                 }
             }
             finally
@@ -84,7 +84,11 @@ namespace Sprawdzarka.Tests
         [Fact]
         public void Odczyt_kodu_przez_TCP_daje_towar()
         {
-            string ekran = SkanTcp("5901234123457", 19101);
+            Towar chleb = new Towar { Kod = "123", Nazwa = "Chleb żytni", Opis = "" };
+            chleb.CenaSet("349");
+            Program.Towary.Dodaj(chleb);
+            // Dwa skany, które przyszły w jednym odczycie, dostają po odpowiedzi.
+            string ekran = SkanTcp("5901234123457\nSN-TCP|123", 19101, "DEMO Chleb żytni");
 
             Assert.Contains("DEMO Masło ekstra", ekran);
             Assert.Contains("demo zł", ekran);

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Net.Sockets;
 using System.Threading;
@@ -70,19 +71,29 @@ namespace Sprawdzarka.Tests
             Parametry.Sql_Program = "WF-Mag";
             Parametry.Sql_BazaDanych = "WFMag";
             BazaDanych baza = new BazaDanych();
-
-            Assert.Equal(5, baza.ZaladujBaze());
+            // Ceny z kropką wychodzą tak samo w systemie z kropką dziesiętną.
+            CultureInfo kultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                Assert.Equal(5, baza.ZaladujBaze());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = kultura;
+            }
             Towar kielbasa = Assert.IsType<Towar>(baza.Pobierz("2000456"));
             Assert.Equal("kg", kielbasa.JednostkaMiary);
             Assert.Equal(24.90, kielbasa.CenaZaKg);
         }
 
         [Fact]
-        public void Nieudane_polaczenie_daje_zero_towarow_i_blad_w_logu()
+        public void Nieudane_polaczenie_daje_blad_i_wpis_w_logu()
         {
             Parametry.Sql_BazaDanych = "NieMaTakiejBazy";
 
-            Assert.Equal(0, new BazaDanych().ZaladujBaze());
+            // Wynik ujemny: odczyt z timera nie wysyła wtedy pustej bazy do urządzeń.
+            Assert.True(new BazaDanych().ZaladujBaze() < 0);
             Assert.Contains("Połączenie z bazą danych SQL nie powiodło się", Log.Instance.ReadLog());
         }
     }

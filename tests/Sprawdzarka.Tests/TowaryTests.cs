@@ -41,6 +41,12 @@ namespace Sprawdzarka.Tests
             Assert.Equal("5.99 zł", tabela.Rows[0]["cenanowa"]);
             Assert.Equal("Chleb żytni", tabela.Rows[1]["nazwa"]);
             Assert.Equal("3.49 zł", tabela.Rows[1]["cenanowa"]);
+
+            // Plik FORcom Market 3 z separatorem jest czytany jako UTF-8.
+            Plik("123;\"Bułka\";\"\";\"59\"\r\n", "utf-8");
+            Parametry.Txt_Kodowanie = "FORcom Market 3";
+            Assert.Equal(1, baza.ZaladujBaze());
+            Assert.Equal("Bułka", baza.BazaToDataTable(0).Rows[0]["nazwa"]);
         }
 
         [Fact]
