@@ -259,7 +259,7 @@ namespace Sprawdzarka
         }
 
         /** @brief: Ustawia rodzaj bazy danych do której nawiązujemy połączenie. */
-        public void RodzajBazyDanch(EBazaDanych Rodzaj)
+        public void RodzajBazyDanych(EBazaDanych Rodzaj)
         {
             _rodzajBazyDanych = Rodzaj;
         }
@@ -792,8 +792,8 @@ namespace Sprawdzarka
 
             int wynik = 0;
 
-            int PLIK_MOF;
-            long DANE_SOF;
+            int znak;
+            long numerZnaku;
 
             StreamReader SrPlikOdczyt = null;
 
@@ -818,13 +818,13 @@ namespace Sprawdzarka
                 // length.
                 if (Parametry.Txt_StalaSzerokosc)
                 {
-                    DANE_SOF = 1;
+                    numerZnaku = 1;
 
                     // The reader uses the chosen encoding, as the delimited branch does.
                     SrPlikOdczyt = new StreamReader(plik, enc);
-                    PLIK_MOF = SrPlikOdczyt.Read();
+                    znak = SrPlikOdczyt.Read();
 
-                    while (PLIK_MOF != -1)
+                    while (znak != -1)
                     {
                         // Zamień wartość ANSII na właściwą dla wyszukiwarki Forcom
                         if (Kodowanie.Equals("FORcom Market 3"))
@@ -832,7 +832,7 @@ namespace Sprawdzarka
                             // These control codes carry Polish capital letters in this export
                             // format. Code 0 becomes a space. Codes 10 and 13 are mapped too, so
                             // newlines are not kept as text.
-                            switch (PLIK_MOF)
+                            switch (znak)
                             {
                                 case (char)0:
                                     {
@@ -880,17 +880,17 @@ namespace Sprawdzarka
                                     }
                                     break;
                                 default:
-                                    txt_odczyt += ((char)PLIK_MOF);
+                                    txt_odczyt += ((char)znak);
                                     break;
                             }
                         }
                         else
                         {
-                            txt_odczyt += ((char)PLIK_MOF);
+                            txt_odczyt += ((char)znak);
                         }
                         // KONIEC: Zamień wartość ANSII na właściwą dla wyszukiwarki Forcom
 
-                        if (DANE_SOF % Parametry.Txt_DlugoscRekordu == 0) // Pobierz dane z pliku.
+                        if (numerZnaku % Parametry.Txt_DlugoscRekordu == 0) // Pobierz dane z pliku.
                         {
                             Towar pozycja = new Towar();
 
@@ -922,8 +922,8 @@ namespace Sprawdzarka
                             txt_odczyt = "";
                         }
 
-                        PLIK_MOF = SrPlikOdczyt.Read();
-                        DANE_SOF++;
+                        znak = SrPlikOdczyt.Read();
+                        numerZnaku++;
                     }
                 }
                 else
@@ -1291,10 +1291,10 @@ namespace Sprawdzarka
             string[] wynik = new string[64];
             int i = 0;
 
-            for (int DANE_SOF = 0; DANE_SOF <= dane.Length; DANE_SOF++) // Dzielenie tabelki.
+            for (int numerZnaku = 0; numerZnaku <= dane.Length; numerZnaku++) // Dzielenie tabelki.
             {
                 // Koniec wiersza zamyka ostatnie pole tak jak separator.
-                if (DANE_SOF == dane.Length || dane[DANE_SOF] == Parametry.Txt_Separator[0])
+                if (numerZnaku == dane.Length || dane[numerZnaku] == Parametry.Txt_Separator[0])
                 {
                     // A qualifier is stripped only when it is the first or last character after
                     // trimming. Separators inside quoted fields still split the field.
@@ -1313,16 +1313,16 @@ namespace Sprawdzarka
                 }
                 else
                 {
-                    wynik[i] += dane[DANE_SOF];
+                    wynik[i] += dane[numerZnaku];
                 }
             }
 
             // The number of fields is always separators + 1, so "a;b;" yields "a", "b" and "".
             string[] tab_wynik = new string[i];
 
-            for (int DANE_SOF = 0; DANE_SOF < i; DANE_SOF++)
+            for (int numerPola = 0; numerPola < i; numerPola++)
             {
-                tab_wynik[DANE_SOF] = (wynik[DANE_SOF] ?? "").Trim();
+                tab_wynik[numerPola] = (wynik[numerPola] ?? "").Trim();
             }
 
             // Zwróć tablice.

@@ -422,54 +422,54 @@ namespace Sprawdzarka
         /// </summary>
         public static int CzyFirmwareNowy(string stary, string nowy)
         {
-            int zwracanaWartoscBawidacy = 0;
+            int zwracanaWartosc = 0;
 
             // wykrywa systemy które nie mają przypisanego oprogramowania
             if (nowy.IndexOf("brak danych") >= 0)
-                zwracanaWartoscBawidacy = -2;
+                zwracanaWartosc = -2;
             else if (stary.IndexOf("brak danych") >= 0)
-                zwracanaWartoscBawidacy = -2;
+                zwracanaWartosc = -2;
             else
             {
                 string[] staryCzlony = stary.Split('.');
                 string[] nowyCzlony = nowy.Split('.');
 
-                int ilosItarcji = 0;
+                int iloscIteracji = 0;
 
                 if (staryCzlony.Length > nowyCzlony.Length)
                 {
-                    ilosItarcji = nowyCzlony.Length;
+                    iloscIteracji = nowyCzlony.Length;
                 }
                 else
                 {
-                    ilosItarcji = staryCzlony.Length;
+                    iloscIteracji = staryCzlony.Length;
                 }
 
                 try
                 {
-                    for (int numerElementu = 0; numerElementu < ilosItarcji; numerElementu++)
+                    for (int numerElementu = 0; numerElementu < iloscIteracji; numerElementu++)
                     {
                         // A part with no digits becomes an empty string and int.Parse throws,
                         // which the catch turns into -2.
                         if (int.Parse(Dodatki.RemoveLetter(nowyCzlony[numerElementu])) > int.Parse(Dodatki.RemoveLetter(staryCzlony[numerElementu])))
                         {
-                            zwracanaWartoscBawidacy = +1;
+                            zwracanaWartosc = +1;
                             break;
                         }
                         else if (int.Parse(Dodatki.RemoveLetter(nowyCzlony[numerElementu])) < int.Parse(Dodatki.RemoveLetter(staryCzlony[numerElementu])))
                         {
-                            zwracanaWartoscBawidacy = -1;
+                            zwracanaWartosc = -1;
                             break;
                         }
                     }
 
                     // When all shared parts are equal the longer version wins, so "2.1.1" is newer
                     // than "2.1".
-                    if (zwracanaWartoscBawidacy == 0)
+                    if (zwracanaWartosc == 0)
                     {
                         if (nowyCzlony.Length > staryCzlony.Length)
                         {
-                            zwracanaWartoscBawidacy = +1;
+                            zwracanaWartosc = +1;
                         }
                     }
 
@@ -477,15 +477,15 @@ namespace Sprawdzarka
                     // Any "beta" in the old version makes the new one count as newer, overriding
                     // an earlier -1 or 0.
                     if (stary.IndexOf("beta") >= 0)
-                        zwracanaWartoscBawidacy = +1;
+                        zwracanaWartosc = +1;
                 }
                 catch
                 {
-                    zwracanaWartoscBawidacy = -2;
+                    zwracanaWartosc = -2;
                 }
             }
 
-            return zwracanaWartoscBawidacy;
+            return zwracanaWartosc;
         }
 
         public static string RemoveLetter(string key)
@@ -838,7 +838,7 @@ namespace Sprawdzarka
         /// </summary>
         public bool SprawdzFirmware(Firmware pDoSprawdzenia)
         {
-            bool co = false;
+            bool nowszy = false;
             bool znaleziono = false;
 
             foreach (Firmware firmware in this.Lista)
@@ -847,7 +847,7 @@ namespace Sprawdzarka
                 {
                     if (Dodatki.CzyFirmwareNowy(pDoSprawdzenia.Wersja, firmware.Wersja) > 0)
                     {
-                        co = true;
+                        nowszy = true;
                         znaleziono = true;
                         break;
                     }
@@ -856,9 +856,9 @@ namespace Sprawdzarka
 
             if (!znaleziono)
             {
-                co = false;
+                nowszy = false;
             }
-            return co;
+            return nowszy;
         }
     }
 

@@ -356,7 +356,7 @@ namespace Sprawdzarka
                 TimeSpan teraz = new TimeSpan(DateTime.Now.Ticks);
                 TimeSpan czas;
                 TimeSpan czasNieaktywnosci;
-                bool bRekalmaOk = false;
+                bool bReklamaOk = false;
                 // rozpoczęcie procedury wysyłania danych tylko jeśli wybrano ją wykonywac
                 if (global::Sprawdzarka.Settings.Parametry.Sprawdzarka_Reklamy_Wyswietl == true)
                 {
@@ -400,7 +400,7 @@ namespace Sprawdzarka
                             {
                                 try
                                 {
-                                    bRekalmaOk = false;
+                                    bReklamaOk = false;
                                     // Devices with an empty address are skipped.
                                     if (urzadzenie.AdresIp.Length > 0)
                                     {
@@ -413,21 +413,21 @@ namespace Sprawdzarka
                                             if ((czasNieaktywnosci.TotalSeconds >= (double)(global::Sprawdzarka.Settings.Parametry.Sprawdzarka_Reklamy_Wyswietl_PoCzasie - global::Sprawdzarka.Settings.Parametry.SprawdzarkaKomunikatCzasWyswietlania)))     // wyłączenie ograniczenia 
                                             {
                                                 urzadzenie.ReklamaSpoczynek = false;
-                                                bRekalmaOk = true;
+                                                bReklamaOk = true;
                                             }
                                         }
                                         else
                                         {
-                                            bRekalmaOk = true;
+                                            bReklamaOk = true;
                                         }
 
                                         // Jeżeli jest wysyłana aktualizacja to nie wysyłaj reklamy ponieważ spowoduje przerwanie aktualizacji
                                         if (urzadzenie.AktualizacjaWTrakcie)
                                         {
-                                            bRekalmaOk = false;
+                                            bReklamaOk = false;
                                         }
 
-                                        if (bRekalmaOk)
+                                        if (bReklamaOk)
                                         {
                                             // Devices with a basic licence never receive ads.
                                             if (urzadzenie.Licencja.Rodzaj != ELicencje.Podstawowa)
@@ -551,9 +551,9 @@ namespace Sprawdzarka
             ReadOldAd oldFile = new ReadOldAd();
             if (oldFile.IsFileExists())
             {
-                foreach (var clm in oldFile.GetFromFile())
+                foreach (var reklama in oldFile.GetFromFile())
                 {
-                    DodajReklame(clm);
+                    DodajReklame(reklama);
                 }
             }
         }

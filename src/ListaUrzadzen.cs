@@ -305,7 +305,7 @@ namespace Sprawdzarka
         {
             // Both IP and serial must match. First() throws if no device matches.
             Sprawdzarka urzadzenie = Lista.Where(s => s.AdresIp.Equals(SzukaneUrzadzenie.AdresIp) && s.NumerSeryjny.Equals(SzukaneUrzadzenie.NumerSeryjny)).First();
-            OdlaczUrzadenie(urzadzenie);
+            OdlaczUrzadzenie(urzadzenie);
             Lista.Remove(urzadzenie);
             ZapisUrzadzen();
             Log.Instance.Info("Urządzenie '{0}' zostało usunięte z listy", SzukaneUrzadzenie.AdresIp);
@@ -317,7 +317,7 @@ namespace Sprawdzarka
         /// Drops the socket and aborts the thread. Errors are ignored because the device may
         /// already be disconnected.
         /// </summary>
-        private static void OdlaczUrzadenie(Sprawdzarka urzadzenie)
+        private static void OdlaczUrzadzenie(Sprawdzarka urzadzenie)
         {
             if (urzadzenie.tcpClient != null)
             {

@@ -137,8 +137,8 @@ namespace Sprawdzarka
 
         private void Receive(object data)
         {
-            string[] admissibleData = data.ToString().Split((char)10);
-            ProcessReceivedData(admissibleData);
+            string[] linie = data.ToString().Split((char)10);
+            ProcessReceivedData(linie);
         }
 
         private void ProcessReceivedData(string[] data)

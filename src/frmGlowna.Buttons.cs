@@ -33,7 +33,7 @@ namespace Sprawdzarka
 
             Konfiguracja.SprawdzarkaCzytnik2DOdczytywaneKody = Settings.Parametry.SprawdzarkaCzytnik2DOdczytywaneKody;
             Konfiguracja.SprawdzarkaCzytnik2DWielokrotnyOdczyt = Settings.Parametry.SprawdzarkaCzytnik2DWielokrotnyOdczyt;
-            Konfiguracja.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe = Settings.Parametry.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone;
+            Konfiguracja.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone = Settings.Parametry.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone;
             Konfiguracja.SprawdzarkaCzytnik2DCzuloscZalaczaniaOswietlenia = Settings.Parametry.SprawdzarkaCzytnik2DCzuloscZalaczaniaOswietlenia;
             Konfiguracja.SprawdzarkaCzytnik2DCelownikZielony = Settings.Parametry.SprawdzarkaCzytnik2DCelownikZielony;
             
@@ -126,9 +126,7 @@ namespace Sprawdzarka
 
                 Settings.Parametry.SprawdzarkaCzytnik2DOdczytywaneKody = Konfiguracja.SprawdzarkaCzytnik2DOdczytywaneKody;
                 Settings.Parametry.SprawdzarkaCzytnik2DWielokrotnyOdczyt = Konfiguracja.SprawdzarkaCzytnik2DWielokrotnyOdczyt;
-                // The two property names are spelled differently (Czerowe on the form, Czerwone in
-                // the settings). This line and the matching one above must stay paired by hand.
-                Settings.Parametry.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone = Konfiguracja.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe; 
+                Settings.Parametry.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone = Konfiguracja.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone; 
                 Settings.Parametry.SprawdzarkaCzytnik2DCzuloscZalaczaniaOswietlenia = Konfiguracja.SprawdzarkaCzytnik2DCzuloscZalaczaniaOswietlenia;
                 Settings.Parametry.SprawdzarkaCzytnik2DCelownikZielony = Konfiguracja.SprawdzarkaCzytnik2DCelownikZielony;
 
@@ -222,8 +220,8 @@ namespace Sprawdzarka
                 }
                 // This is the number of devices that accepted the configuration. It is compared
                 // against the device count when the summary message is built.
-                int IloscTrawidlowychTransmisji = Program.Urzadzenia.WyslijKonfiguracje();
-                KomunikatOZakonczeniuTransmisji(IloscTrawidlowychTransmisji, eTypTransmisji.Konfiguracja);
+                int IloscPrawidlowychTransmisji = Program.Urzadzenia.WyslijKonfiguracje();
+                KomunikatOZakonczeniuTransmisji(IloscPrawidlowychTransmisji, eTypTransmisji.Konfiguracja);
             });
             // As a background thread it does not keep the process alive: closing the application
             // ends an unfinished transfer instead of waiting for it.
@@ -243,8 +241,8 @@ namespace Sprawdzarka
             // configuration: the window must not freeze during the transfer.
             Thread watek = new Thread(() =>
             {
-                int IloscTrawidlowychTransmisji = Program.Towary.WyslijBaze(false);
-                KomunikatOZakonczeniuTransmisji(IloscTrawidlowychTransmisji, eTypTransmisji.BazaTowarowa);
+                int IloscPrawidlowychTransmisji = Program.Towary.WyslijBaze(false);
+                KomunikatOZakonczeniuTransmisji(IloscPrawidlowychTransmisji, eTypTransmisji.BazaTowarowa);
             });
             watek.IsBackground = true;
             watek.Start();
@@ -253,10 +251,10 @@ namespace Sprawdzarka
         /// Builds the summary message and shows it: an info icon when every device received the
         /// data, a warning icon otherwise.
         /// </summary>
-        private void KomunikatOZakonczeniuTransmisji(int IloscTrawidlowychTransmisji, eTypTransmisji TypTransmisji)
+        private void KomunikatOZakonczeniuTransmisji(int IloscPrawidlowychTransmisji, eTypTransmisji TypTransmisji)
         {
             string Komunikat = string.Empty;
-            if (PrzygotowanieKonumikatu(IloscTrawidlowychTransmisji, TypTransmisji, out Komunikat))
+            if (PrzygotowanieKomunikatu(IloscPrawidlowychTransmisji, TypTransmisji, out Komunikat))
                 KomunikatWyswietl(Komunikat, ToolTipIcon.Info);
             else
                 KomunikatWyswietl(Komunikat, ToolTipIcon.Warning);
@@ -265,20 +263,20 @@ namespace Sprawdzarka
         /// Returns true only when the success count equals the current number of devices. Komunikat
         /// is always assigned, so the caller can show it on either result.
         /// </summary>
-        private static bool PrzygotowanieKonumikatu(int IloscTrawidlowychTransmisji, eTypTransmisji TypTransmicji, out string Komunikat)
+        private static bool PrzygotowanieKomunikatu(int IloscPrawidlowychTransmisji, eTypTransmisji TypTransmisji, out string Komunikat)
         {
             bool Wynik = true;
             // The device count is read when the message is built, not when the transfer started.
             // If the list changes in between, the comparison uses the new count.
             int Ilosc = Program.Urzadzenia.ListaGet().Count;
-            string TypTransmisji = string.Empty;
-            switch (TypTransmicji)
+            string OpisTransmisji = string.Empty;
+            switch (TypTransmisji)
             {
                 case eTypTransmisji.BazaTowarowa:
-                    TypTransmisji = "bazę towarową";
+                    OpisTransmisji = "bazę towarową";
                     break;
                 case eTypTransmisji.Konfiguracja:
-                    TypTransmisji = "konfigurację";
+                    OpisTransmisji = "konfigurację";
                     break;
                 // Any other transfer type leaves the description empty, so the message would start
                 // with no subject.
@@ -287,9 +285,9 @@ namespace Sprawdzarka
             }
             // Equality is the only success test. With no devices and no successful transfers (0 ==
             // 0), the "sent to all devices" text is shown.
-            if (Ilosc == IloscTrawidlowychTransmisji)
+            if (Ilosc == IloscPrawidlowychTransmisji)
             {
-                Komunikat = string.Format("{0} wysłano do wszystkich urządzeń", Dodatki.UppercaseFirst(TypTransmisji));
+                Komunikat = string.Format("{0} wysłano do wszystkich urządzeń", Dodatki.UppercaseFirst(OpisTransmisji));
             }
             else
             {
@@ -298,7 +296,7 @@ namespace Sprawdzarka
                 // "... wysłano do 3 z 5 urządzeń".
                 Komunikat =
                     string.Format("Podczas transmisji wystąpił błąd.\n{2} wysłano do {0} z {1} urządzeń",
-                        IloscTrawidlowychTransmisji, Ilosc, Dodatki.UppercaseFirst(TypTransmisji));
+                        IloscPrawidlowychTransmisji, Ilosc, Dodatki.UppercaseFirst(OpisTransmisji));
                 Wynik = false;
             }
             return Wynik;

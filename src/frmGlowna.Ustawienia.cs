@@ -242,7 +242,7 @@ namespace Sprawdzarka
 
             ProgramSettings.Save();
             // Widoczność przycisków zależy od zapisanych parametrów (np. wysyłanie bazy).
-            WygladForymGlownej();
+            WygladFormyGlownej();
 
             int liczbaTowarow = Program.Towary.ZaladujBaze();
             if (Parametry.Program_RodzajDanych.Equals("test"))
@@ -262,7 +262,7 @@ namespace Sprawdzarka
         /// <summary>
         /// Wygląd formy głównej w zależności od zaznaczonej opcji.
         /// </summary>
-        private void WygladForymGlownej()
+        private void WygladFormyGlownej()
         {
             // While the ProgramLadowanieFormy flag is set, this method does nothing.
             // frmGlowna_Load sets the flag only around Ustawienia_Wczytaj and then calls this
@@ -270,7 +270,7 @@ namespace Sprawdzarka
             // control as it is filled.
             if (!ProgramLadowanieFormy)
             {
-                i++;
+                liczbaZmianWygladu++;
                 Zmien_widoczny_panel();
 
                 // The test button and currency controls appear only once a source program is
@@ -687,7 +687,7 @@ namespace Sprawdzarka
             ProgramLadowanieFormy = true;
             Ustawienia_Wczytaj();
             ProgramLadowanieFormy = false;
-            WygladForymGlownej();
+            WygladFormyGlownej();
         }    
 
         private void frmGlowna_FormClosing(object sender, FormClosingEventArgs e)

@@ -11,7 +11,7 @@ namespace Sprawdzarka {
     private bool zamknij = false;
     private bool czyZmianaWaluty = false;
     private bool ProgramLadowanieFormy = false;
-    private int i = 0;
+    private int liczbaZmianWygladu = 0;
 
     public frmGlowna() {
       InitializeComponent();
@@ -87,7 +87,7 @@ namespace Sprawdzarka {
     }
 
     private void sql_cmbProgram_SelectedIndexChanged(object sender, EventArgs e) {
-      this.WygladForymGlownej();
+      this.WygladFormyGlownej();
     }
 
     private void cmbSprWyswietl_SelectedIndexChanged(object sender, EventArgs e) {
@@ -139,7 +139,7 @@ namespace Sprawdzarka {
     }
 
     private void sql_ckbZintUwierzytelnienie_CheckedChanged(object sender, EventArgs e) {
-      this.WygladForymGlownej();
+      this.WygladFormyGlownej();
       // Both arguments are null, so the handler being called must not read its sender or event
       // args.
       this.Aktualizacja_ConnectionDataString(null, null);

@@ -103,7 +103,7 @@ namespace Sprawdzarka
             this.SprawdzarkaCzytnik2DOdczytywaneKody_cmb = new System.Windows.Forms.ComboBox();
             this.label28 = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
-            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb = new System.Windows.Forms.ComboBox();
+            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb = new System.Windows.Forms.ComboBox();
             this.SprawdzarkaCzytnik2DWielokrotnyOdczyt_cmb = new System.Windows.Forms.ComboBox();
             this.label27 = new System.Windows.Forms.Label();
             this.label25 = new System.Windows.Forms.Label();
@@ -1015,7 +1015,7 @@ namespace Sprawdzarka
             this.groupBox3.Controls.Add(this.SprawdzarkaCzytnik2DOdczytywaneKody_cmb);
             this.groupBox3.Controls.Add(this.label28);
             this.groupBox3.Controls.Add(this.label24);
-            this.groupBox3.Controls.Add(this.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb);
+            this.groupBox3.Controls.Add(this.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb);
             this.groupBox3.Controls.Add(this.SprawdzarkaCzytnik2DWielokrotnyOdczyt_cmb);
             this.groupBox3.Controls.Add(this.label27);
             this.groupBox3.Controls.Add(this.label25);
@@ -1071,18 +1071,18 @@ namespace Sprawdzarka
             this.label24.TabIndex = 0;
             this.label24.Text = "Wielokrotny odczyt tego samego kodu";
             // 
-            // SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb
+            // SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb
             // 
-            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb.FormattingEnabled = true;
-            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb.Items.AddRange(new object[] {
+            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb.FormattingEnabled = true;
+            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb.Items.AddRange(new object[] {
             "Migające",
             "Włączone",
             "Wyłączone"});
-            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb.Location = new System.Drawing.Point(204, 73);
-            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb.Name = "SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb";
-            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb.Size = new System.Drawing.Size(121, 21);
-            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb.TabIndex = 50;
+            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb.Location = new System.Drawing.Point(204, 73);
+            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb.Name = "SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb";
+            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb.Size = new System.Drawing.Size(121, 21);
+            this.SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb.TabIndex = 50;
             // 
             // SprawdzarkaCzytnik2DWielokrotnyOdczyt_cmb
             // 
@@ -1716,7 +1716,7 @@ namespace Sprawdzarka
         private System.Windows.Forms.ComboBox SprawdzarkaCzytnik2DOdczytywaneKody_cmb;
         private System.Windows.Forms.Label label28;
         private System.Windows.Forms.Label label24;
-        private System.Windows.Forms.ComboBox SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb;
+        private System.Windows.Forms.ComboBox SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb;
         private System.Windows.Forms.ComboBox SprawdzarkaCzytnik2DWielokrotnyOdczyt_cmb;
         private System.Windows.Forms.Label label27;
         private System.Windows.Forms.Label label25;
@@ -1775,7 +1775,7 @@ namespace Sprawdzarka
         public string SprawdzarkaCzytnikPodswietlanieDiodami;
         public string SprawdzarkaCzytnik2DOdczytywaneKody;
         public string SprawdzarkaCzytnik2DWielokrotnyOdczyt;
-        public string SprawdzarkaCzytnik2DOświetlenieKoduCzerowe;
+        public string SprawdzarkaCzytnik2DOświetlenieKoduCzerwone;
         public string SprawdzarkaCzytnik2DCzuloscZalaczaniaOswietlenia;
         public string SprawdzarkaCzytnik2DCelownikZielony;
         public bool SprawdzarkaCzytnikKodyUccEan128 = false;

@@ -136,7 +136,7 @@ namespace Sprawdzarka
 
             SprawdzarkaCzytnik2DOdczytywaneKody = SprawdzarkaCzytnik2DOdczytywaneKody_cmb.Text;
             SprawdzarkaCzytnik2DWielokrotnyOdczyt = SprawdzarkaCzytnik2DWielokrotnyOdczyt_cmb.Text;
-            SprawdzarkaCzytnik2DOświetlenieKoduCzerowe = SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb.Text;
+            SprawdzarkaCzytnik2DOświetlenieKoduCzerwone = SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb.Text;
             SprawdzarkaCzytnik2DCzuloscZalaczaniaOswietlenia = SprawdzarkaCzytnik2DCzuloscZalaczaniaOswietlenia_cmb.Text;
             SprawdzarkaCzytnik2DCelownikZielony = SprawdzarkaCzytnik2DCelownikZielony_cmb.Text;
 
@@ -253,7 +253,7 @@ namespace Sprawdzarka
             
             SprawdzarkaCzytnik2DOdczytywaneKody_cmb.Text = SprawdzarkaCzytnik2DOdczytywaneKody;
             SprawdzarkaCzytnik2DWielokrotnyOdczyt_cmb.Text = SprawdzarkaCzytnik2DWielokrotnyOdczyt;
-            SprawdzarkaCzytnik2DOświetlenieKoduCzerowe_cmb.Text = SprawdzarkaCzytnik2DOświetlenieKoduCzerowe;
+            SprawdzarkaCzytnik2DOświetlenieKoduCzerwone_cmb.Text = SprawdzarkaCzytnik2DOświetlenieKoduCzerwone;
             SprawdzarkaCzytnik2DCzuloscZalaczaniaOswietlenia_cmb.Text = SprawdzarkaCzytnik2DCzuloscZalaczaniaOswietlenia;
             SprawdzarkaCzytnik2DCelownikZielony_cmb.Text = SprawdzarkaCzytnik2DCelownikZielony;
 

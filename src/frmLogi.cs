@@ -17,10 +17,10 @@ namespace Sprawdzarka
 
         private void frmLogi_Load(object sender, EventArgs e)
         {
-            Odwiez();
+            Odswiez();
         }
 
-        private void Odwiez()
+        private void Odswiez()
         {
             richTextBox1.Text = Log.Instance.ReadLog();
             richTextBox1.SelectionStart = richTextBox1.Text.Length;
@@ -33,7 +33,7 @@ namespace Sprawdzarka
         public void OnChange()
         {
             // Invoke runs the refresh on the UI thread, so OnChange may be called from any thread.
-            this.Invoke(new MethodInvoker(this.Odwiez));
+            this.Invoke(new MethodInvoker(this.Odswiez));
         }
         #endregion
 

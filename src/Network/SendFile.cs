@@ -28,7 +28,7 @@ namespace Sprawdzarka.Network
             return Send(toDevice, true);
         }
 
-        private bool Send(string toDevice, bool isImmage)
+        private bool Send(string toDevice, bool isImage)
         {
             bool result = true;
             // Turns on lenient header parsing for the whole process before any web request is
@@ -42,7 +42,7 @@ namespace Sprawdzarka.Network
                 try
                 {               
                     FileInfo file=new FileInfo(_file);
-                    using (Stream requestStream = GetFtpWebRequest(GetUri(toDevice, file, isImmage)).GetRequestStream())
+                    using (Stream requestStream = GetFtpWebRequest(GetUri(toDevice, file, isImage)).GetRequestStream())
                     {
                         requestStream.WriteTimeout = 5000;
                         using (FileStream fileStream = File.OpenRead(file.FullName))
@@ -92,10 +92,10 @@ namespace Sprawdzarka.Network
             return ftpWebRequest;
         }
 
-        private Uri GetUri(string ipAdress, FileInfo fileInfo, bool isImmage)
+        private Uri GetUri(string ipAdress, FileInfo fileInfo, bool isImage)
         {
             string imgFolder = string.Empty;
-            if (isImmage)
+            if (isImage)
                 imgFolder = "img/";
 
             return new Uri(string.Format("ftp://{0}//{1}{2}", ipAdress,imgFolder, fileInfo.Name));

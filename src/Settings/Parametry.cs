@@ -255,7 +255,7 @@ namespace Sprawdzarka.Settings
                         {
                             // Only the text before the first "=" is the name, so "x=1" sets field
                             // x.
-                            if (fi.Name == ParseText2(linia, "=", 0))
+                            if (fi.Name == ParseText(linia, "=", 0))
                             {
                                 // Everything after the first "=" is the value, so a value may hold
                                 // "="; a line with no "=" gives an empty value.
@@ -366,7 +366,7 @@ namespace Sprawdzarka.Settings
         /// Returns field nr_pola of tresc split on the first character of separator, or an empty
         /// string when that field does not exist or tresc is null.
         /// </summary>
-        private static String ParseText2(String tresc, String separator, Int32 nr_pola)
+        private static String ParseText(String tresc, String separator, Int32 nr_pola)
         {
             String dane = "";
 
