@@ -39,10 +39,6 @@ namespace Sprawdzarka {
         ,Imager = Czytnik2D
     }
 
-    public enum WSAError {
-        WSAETIMEDOUT = 10060
-    }
-
     public enum EPolaczenie { 
         UDP
         ,TCP

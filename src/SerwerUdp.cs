@@ -137,13 +137,13 @@ namespace Sprawdzarka
 
         private void Receive(object data)
         {
-            string[] linie = data.ToString().Split((char)10);
+            string[] linie = data.ToString().Split('\n');
             ProcessReceivedData(linie);
         }
 
         private void ProcessReceivedData(string[] data)
         {
-            string[] dataCodeVersions = data[0].Split((char)'|');            
+            string[] dataCodeVersions = data[0].Split('|');            
             if (dataCodeVersions.Length > 2)
             {
                 DeviceInfoConverter converter = new DeviceInfoConverter();

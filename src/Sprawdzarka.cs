@@ -167,7 +167,7 @@ namespace Sprawdzarka
                     string s = new ASCIIEncoding().GetString(Buffer, 0, bytesRead);
                     // Jeden odczyt może nieść kilka linii (np. informacje o urządzeniu i skan);
                     // każda jest obsługiwana osobno, tak jak podział pojedynczej linii z '\n'.
-                    foreach (string linia in s.Split((char)10))
+                    foreach (string linia in s.Split('\n'))
                     {
                         if (linia.Length > 0)
                             ProcessReceivedData(new string[] { linia, "" });
@@ -192,7 +192,7 @@ namespace Sprawdzarka
 
         private void ProcessReceivedData(string[] data)
         {
-            string[] dataCodeVersions = data[0].Split((char)'|');
+            string[] dataCodeVersions = data[0].Split('|');
             if (dataCodeVersions.Length > 2)
             {
                 DeviceInfoConverter converter = new DeviceInfoConverter();

@@ -132,7 +132,7 @@ namespace Sprawdzarka
                             Byte[] bytes = new Byte[1024];
 
                             // This loop ends only through an exception. The 1000 ms receive
-                            // timeout raises WSAETIMEDOUT, which ends the round normally.
+                            // timeout raises SocketError.TimedOut, which ends the round normally.
                             while (true)
                             {
                                 bytes = new Byte[1024];
@@ -159,7 +159,7 @@ namespace Sprawdzarka
                         {
                             // Any socket error other than a timeout also skips the remaining
                             // rounds.
-                            if (scex.ErrorCode != (int)WSAError.WSAETIMEDOUT)
+                            if (scex.ErrorCode != (int)SocketError.TimedOut)
                             {
                                 Log.Instance.Error("Podczas wyszukiwania urządzeń napotkano błąd. Komunikat błędu: [{0}] {1}", scex.ErrorCode, scex.Message);
                                 Log.Instance.Debug("Szczegóły błędu: [{0}] {1}", scex.ErrorCode, scex.ToString());
@@ -172,7 +172,7 @@ namespace Sprawdzarka
             }
             catch (SocketException scex)
             {
-                if (scex.ErrorCode != (int)WSAError.WSAETIMEDOUT)
+                if (scex.ErrorCode != (int)SocketError.TimedOut)
                 {
                     Log.Instance.Error("Podczas wyszukiwania urządzeń napotkano błąd. Komunikat błędu: [{0}] {1}", scex.ErrorCode, scex.Message);
                     Log.Instance.Debug("Szczegóły błędu [{0}]: {1}", scex.ErrorCode, scex.ToString());

@@ -668,8 +668,8 @@ namespace Sprawdzarka
 
         private void spr_txtAdresIp_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Enter (character 13) adds the typed address as if the button had been pressed.
-            if (e.KeyChar == 13) spr_btnDopisz_Click(null, null);
+            // Enter adds the typed address as if the button had been pressed.
+            if (e.KeyChar == (char)Keys.Enter) spr_btnDopisz_Click(null, null);
         }
 
         #region Informacje o aplikacji

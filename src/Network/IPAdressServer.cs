@@ -28,9 +28,7 @@ namespace Sprawdzarka.Network
                     }
                     catch
                     {
-                        // The integer is read in network byte order on little-endian machines,
-                        // giving loopback.
-                        _ipAdress = new IPAddress(16777343);//127.0.0.1
+                        _ipAdress = IPAddress.Loopback;
                     }
                 }
             }
