@@ -10,8 +10,6 @@ namespace Sprawdzarka {
             int index = 0;
             NetworkInterface[] interfaces = NetworkInterface.GetAllNetworkInterfaces();
             foreach (NetworkInterface ni in interfaces) {
-                IPInterfaceProperties properties = ni.GetIPProperties();
-
                 if (ni.SupportsMulticast && ni.OperationalStatus == OperationalStatus.Up) {
                     IPv4InterfaceProperties properties4 = ni.GetIPProperties().GetIPv4Properties();
                     // Interfaces without IPv4 return null here and are skipped.

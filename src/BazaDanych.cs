@@ -725,14 +725,10 @@ namespace Sprawdzarka
         /** @brief: Pobierz z bazy informacje o ilości pozycji. */
         public int LiczbaPozycji()
         {
-            int result = 0;
-
-            result = _baza.Count();
-
-            return result;
+            return _baza.Count;
         }
 
-        /** @brief: Pobierz z bazy informacje o barany wpisanym DataTable*/
+        /** @brief: Pobierz z bazy towary w DataTable. */
         public DataTable BazaToDataTable(int pIloscPozycji)
         {
             DataTable tabela = new DataTable();
@@ -834,47 +830,47 @@ namespace Sprawdzarka
                             // newlines are not kept as text.
                             switch (znak)
                             {
-                                case (char)0:
+                                case 0:
                                     {
                                         txt_odczyt += " ";
                                     }
                                     break;
-                                case (char)8:
+                                case 8:
                                     {
                                         txt_odczyt += "Ą";
                                     }
                                     break;
-                                case (char)9:
+                                case 9:
                                     {
                                         txt_odczyt += "Ć";
                                     }
                                     break;
-                                case (char)10:
+                                case 10:
                                     {
                                         txt_odczyt += "Ę";
                                     }
                                     break;
-                                case (char)11:
+                                case 11:
                                     {
                                         txt_odczyt += "Ł";
                                     }
                                     break;
-                                case (char)12:
+                                case 12:
                                     {
                                         txt_odczyt += "Ń";
                                     }
                                     break;
-                                case (char)13:
+                                case 13:
                                     {
                                         txt_odczyt += "Ó";
                                     }
                                     break;
-                                case (char)14:
+                                case 14:
                                     {
                                         txt_odczyt += "Ś";
                                     }
                                     break;
-                                case (char)15:
+                                case 15:
                                     {
                                         txt_odczyt += "Ż";
                                     }
@@ -1113,7 +1109,7 @@ namespace Sprawdzarka
             // A new connection object is created on every load. The loyalty import in
             // WczytajBazeSystemuLojalnosciowego receives this object after it has already been
             // closed.
-            Connection = new SqlConnection(sqlBuilder.ConnectionString.ToString());
+            Connection = new SqlConnection(sqlBuilder.ConnectionString);
 
             try
             {
@@ -1571,17 +1567,15 @@ namespace Sprawdzarka
         }
 
         /// @brief: Funkcja wysyłająca plik.
-        public int WyslijBaze(object Sprawdz)
+        public int WyslijBaze(bool Sprawdz)
         {
             int wynik = 0;
 
             // Wysyłanie plików dla urządzeń w trybie pracy sieciowej.
             if (Parametry.SprawdzarkaSiecTrybPracy.Equals("Sprawdzarka"))
             {
-                List<Sprawdzarka> tempSprawdzarka = new List<Sprawdzarka>();
-
-                // Oriżna lista wszystkich sprawdzarek. Tworzy tymczasową listę.
-                tempSprawdzarka = Program.Urzadzenia.ListaGet();
+                // Oryginalna lista wszystkich sprawdzarek. Tworzy tymczasową listę.
+                List<Sprawdzarka> tempSprawdzarka = Program.Urzadzenia.ListaGet();
 
                 // Sekwencyjny odczyt wszystkich urządzeń.
                 foreach (Sprawdzarka s in tempSprawdzarka)
@@ -1599,7 +1593,7 @@ namespace Sprawdzarka
                             // unsuitable.
                             if (CzyFirmwareNowy(s.WersjaFirmware, "2.0") <= 0 && s.Karta.Length > 0)
                             {
-                                if (((bool)Sprawdz))
+                                if (Sprawdz)
                                 {
                                     // When Sprawdz is true, the file is sent only if its MD5
                                     // differs from the last one sent to this device. The stored

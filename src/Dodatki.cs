@@ -186,11 +186,11 @@ namespace Sprawdzarka
 
                                 if (Parametry.Sprawdzarka_Opis_Dlugosc > 0 && ((towar.Opis.Length + demo.Length) > Parametry.Sprawdzarka_Opis_Dlugosc))
                                 {
-                                    wynik += demo + Dodatki.PodzielNaWiersze(Parametry.Sprawdzarka_Opis_Czcionka, towar.Opis.ToString().Substring(0, Math.Min(towar.Opis.Length, Parametry.Sprawdzarka_Opis_Dlugosc)), false);
+                                    wynik += demo + Dodatki.PodzielNaWiersze(Parametry.Sprawdzarka_Opis_Czcionka, towar.Opis.Substring(0, Math.Min(towar.Opis.Length, Parametry.Sprawdzarka_Opis_Dlugosc)), false);
                                 }
                                 else
                                 {
-                                    wynik += demo + Dodatki.PodzielNaWiersze(Parametry.Sprawdzarka_Opis_Czcionka, towar.Opis.ToString(), false);
+                                    wynik += demo + Dodatki.PodzielNaWiersze(Parametry.Sprawdzarka_Opis_Czcionka, towar.Opis, false);
                                 }
                                 wynik += "\u0003";
                             }
@@ -628,7 +628,7 @@ namespace Sprawdzarka
 
         public static System.Collections.Generic.List<string> ListaAdapterowNazwa()
         {
-            System.Collections.Generic.List<string> Ipsy = new System.Collections.Generic.List<string>(); ;
+            System.Collections.Generic.List<string> Ipsy = new System.Collections.Generic.List<string>();
             foreach (System.Net.NetworkInformation.NetworkInterface netInter in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
             {
                 if ((netInter.NetworkInterfaceType == System.Net.NetworkInformation.NetworkInterfaceType.Wireless80211) || (netInter.NetworkInterfaceType == System.Net.NetworkInformation.NetworkInterfaceType.Ethernet))

@@ -388,9 +388,7 @@ namespace Sprawdzarka
                             NowaReklama();
                         }
 
-                        // użycie listy żeby nie robić locka
-                        List<Sprawdzarka> lista = new List<Sprawdzarka>();
-
+                        // użycie kopii listy żeby nie robić locka
                         foreach (Sprawdzarka urzadzenie in Program.Urzadzenia.ListaGet())
                         {
                             // Built for each device, because demo licences get a "DEMO " prefix.
@@ -410,7 +408,7 @@ namespace Sprawdzarka
 
                                             // Once the device has been idle long enough, the pause
                                             // flag is cleared and the ad is sent on this tick.
-                                            if ((czasNieaktywnosci.TotalSeconds >= (double)(global::Sprawdzarka.Settings.Parametry.Sprawdzarka_Reklamy_Wyswietl_PoCzasie - global::Sprawdzarka.Settings.Parametry.SprawdzarkaKomunikatCzasWyswietlania)))     // wyłączenie ograniczenia 
+                                            if ((czasNieaktywnosci.TotalSeconds >= (global::Sprawdzarka.Settings.Parametry.Sprawdzarka_Reklamy_Wyswietl_PoCzasie - global::Sprawdzarka.Settings.Parametry.SprawdzarkaKomunikatCzasWyswietlania)))     // wyłączenie ograniczenia 
                                             {
                                                 urzadzenie.ReklamaSpoczynek = false;
                                                 bReklamaOk = true;
@@ -475,12 +473,10 @@ namespace Sprawdzarka
         {
             try
             {
-                MyList<Reklama> tmp;
                 XmlSerializer mySerializer = new XmlSerializer(typeof(MyList<Reklama>));
                 using (StreamWriter myWriter = new StreamWriter(Plik_Reklamy))
                 {
-                    tmp = Program.Reklamy.Lista;
-                    mySerializer.Serialize(myWriter, tmp);
+                    mySerializer.Serialize(myWriter, Program.Reklamy.Lista);
                 }
                 return;
             }

@@ -36,8 +36,7 @@ namespace Sprawdzarka
 
                 _clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 
-                IPEndPoint epServer = new IPEndPoint(IPAdressServer.GetListen(), _port);
-                _epServer = epServer;
+                _epServer = new IPEndPoint(IPAdressServer.GetListen(), _port);
                 _clientSocket.Bind(_epServer);
 
                 _byteData = new byte[1024];

@@ -116,7 +116,7 @@ namespace Sprawdzarka
             string value = "";
             if(licencja.Rodzaj == ELicencje.Pelna || licencja.Rodzaj == ELicencje.Podstawowa)
             {   
-                string cenaString = cena.ToString();
+                string cenaString = cena;
 
                 if (Parametry.Program_RodzajDanych.Equals("txt") && Parametry.Txt_Cena_w_groszach)
                 {

@@ -129,14 +129,11 @@ namespace Sprawdzarka
                         var anyEndPoint = new IPEndPoint(IPAddress.Any, multicastPort);
                         try
                         {
-                            Byte[] bytes = new Byte[1024];
-
                             // This loop ends only through an exception. The 1000 ms receive
                             // timeout raises SocketError.TimedOut, which ends the round normally.
                             while (true)
                             {
-                                bytes = new Byte[1024];
-                                bytes = udpClient.Receive(ref anyEndPoint);
+                                Byte[] bytes = udpClient.Receive(ref anyEndPoint);
                                 string[] urzadzenie_tablica = System.Text.Encoding.ASCII.GetString(bytes).Split('\n');
 
                                 Sprawdzarka sprawdzarka = new DeviceInfoConverter().GetDevice(urzadzenie_tablica);

@@ -28,8 +28,8 @@ namespace Sprawdzarka
             txt_txtSciezkaDoPlikuTxt.Text = Settings.Parametry.Txt_Plik;
             txt_ckbStalaSzerokosc.Checked = Settings.Parametry.Txt_StalaSzerokosc;
             txt_numDlugoscRekordu.Value = Settings.Parametry.Txt_DlugoscRekordu;
-            txt_txtSeparator.Text = Settings.Parametry.Txt_Separator.ToString();
-            txt_txtKwalifikator.Text = Settings.Parametry.Txt_Kwalifikator.ToString();
+            txt_txtSeparator.Text = Settings.Parametry.Txt_Separator;
+            txt_txtKwalifikator.Text = Settings.Parametry.Txt_Kwalifikator;
             txt_numKodKreskowy.Value = Settings.Parametry.Txt_KodKreskowy;
             txt_numKodKreskowy_Poczatek.Value = Settings.Parametry.Txt_KodKreskowy_Poczatek;
             txt_numKodKreskowy_Koniec.Value = Settings.Parametry.Txt_KodKreskowy_Koniec;
@@ -275,9 +275,9 @@ namespace Sprawdzarka
 
                 // The test button and currency controls appear only once a source program is
                 // chosen.
-                sql_btnTest.Visible = (sql_cmbProgram.Text.Length > 0) ? true : false;
-                sql_cmbWaluta.Visible = (sql_cmbProgram.Text.Length > 0) ? true : false;
-                sql_Waluta_lbl.Visible = (sql_cmbProgram.Text.Length > 0) ? true : false;
+                sql_btnTest.Visible = sql_cmbProgram.Text.Length > 0;
+                sql_cmbWaluta.Visible = sql_cmbProgram.Text.Length > 0;
+                sql_Waluta_lbl.Visible = sql_cmbProgram.Text.Length > 0;
 
 
                 if (rbtnTest.Checked)
@@ -533,7 +533,7 @@ namespace Sprawdzarka
                     // For other programs, the test opens and closes an SQL Server connection built
                     // from the form fields. A failure is logged and the method returns false
                     // instead of throwing.
-                    SqlConnection polaczenie = new SqlConnection(builder.ConnectionString.ToString());
+                    SqlConnection polaczenie = new SqlConnection(builder.ConnectionString);
 
                     try
                     {
@@ -739,8 +739,7 @@ namespace Sprawdzarka
         private void spr_dgvSprawdzarki_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             bool Blad = false;
-            List<Sprawdzarka> ListaUrzadzen = new List<Sprawdzarka>();
-            ListaUrzadzen = Program.Urzadzenia.ListaGet();
+            List<Sprawdzarka> ListaUrzadzen = Program.Urzadzenia.ListaGet();
 
             Sprawdzarka urzadzenie = new Sprawdzarka();
 

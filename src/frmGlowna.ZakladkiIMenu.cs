@@ -135,7 +135,7 @@ namespace Sprawdzarka
                     sqlConnectionStringBuilder.IntegratedSecurity = sql_ckbZintUwierzytelnienie.Checked;
                     sqlConnectionStringBuilder.InitialCatalog = sql_cmbBazaDanych.Text;
 
-                    System.Data.SqlClient.SqlConnection myConn = new System.Data.SqlClient.SqlConnection(sqlConnectionStringBuilder.ConnectionString.ToString());
+                    System.Data.SqlClient.SqlConnection myConn = new System.Data.SqlClient.SqlConnection(sqlConnectionStringBuilder.ConnectionString);
                     String errorMsg = "";
 
                     Cursor.Current = Cursors.WaitCursor;
@@ -204,7 +204,7 @@ namespace Sprawdzarka
             sqlConnectionStringBuilder.Password = sql_txtHaslo.Text;
             sqlConnectionStringBuilder.IntegratedSecurity = sql_ckbZintUwierzytelnienie.Checked;
 
-            System.Data.SqlClient.SqlConnection myConnection = new System.Data.SqlClient.SqlConnection(sqlConnectionStringBuilder.ConnectionString.ToString());
+            System.Data.SqlClient.SqlConnection myConnection = new System.Data.SqlClient.SqlConnection(sqlConnectionStringBuilder.ConnectionString);
             Cursor.Current = Cursors.WaitCursor;
             try
             {
@@ -580,7 +580,6 @@ namespace Sprawdzarka
                 try
                 {
                     frmTowary form = new frmTowary();
-                    form.Tabela = new DataTable();
                     Cursor.Current = Cursors.WaitCursor;
                     // The whole item count is passed, so the preview shows every loaded position.
                     form.Tabela = Program.Towary.BazaToDataTable(Program.Towary.LiczbaPozycji());

@@ -24,7 +24,7 @@ namespace Sprawdzarka.Settings
             {
                 // The value is named LorrerioSprawdzarka and stores the executable path; setting
                 // it again overwrites the old path.
-                RejestrSpr.SetValue("LorrerioSprawdzarka", System.Windows.Forms.Application.ExecutablePath.ToString());
+                RejestrSpr.SetValue("LorrerioSprawdzarka", System.Windows.Forms.Application.ExecutablePath);
             }
             else
             {
@@ -90,7 +90,7 @@ namespace Sprawdzarka.Settings
 
             if (Parametry.SprawdzarkaUruchamiajPrzyStarcieWidows)
             {
-                RejestrSpr.SetValue("LorrerioSprawdzarka", System.Windows.Forms.Application.ExecutablePath.ToString());
+                RejestrSpr.SetValue("LorrerioSprawdzarka", System.Windows.Forms.Application.ExecutablePath);
             }
             else
             {
