@@ -57,7 +57,7 @@ namespace Sprawdzarka
         /// Loads only contractors with a non-empty card code. The Rezerwa1 column is read as the
         /// points.
         /// </summary>
-        private string sql_pc_market_SystemLojanosciowy = "select Nazwa AS NazwaKontrahenta, KodKarty, Rezerwa1 AS Punkty from Kontrahent WHERE LEN(KodKarty)>0";
+        private string sql_pc_market_SystemLojalnosciowy = "select Nazwa AS NazwaKontrahenta, KodKarty, Rezerwa1 AS Punkty from Kontrahent WHERE LEN(KodKarty)>0";
 
         private List<KartaLojalnosciowa> lista = new List<KartaLojalnosciowa>();
 
@@ -99,7 +99,7 @@ namespace Sprawdzarka
                 {
                     using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(this.wczytajZapytanieSqlSystemLojalnosciowy(), Connection))
                     {
-                        this.lista = this.SQLToListaKartLojanosciowych(cmd);
+                        this.lista = this.SQLToListaKartLojalnosciowych(cmd);
                     }
                     string komunikat = String.Format("Zaimportowano {0} numerów kart lojalnościowych.", this.lista.Count);
                     Log.Instance.Info(komunikat);
@@ -118,7 +118,7 @@ namespace Sprawdzarka
             string ProgramSql = Parametry.Sql_Program;
             if (ProgramSql == "PC Market")
             {
-                return this.sql_pc_market_SystemLojanosciowy;
+                return this.sql_pc_market_SystemLojalnosciowy;
             }
             return string.Empty;
         }
@@ -128,11 +128,11 @@ namespace Sprawdzarka
         /// Opens the connection only when it is closed and leaves it open afterwards. Any error
         /// is logged, ends reading and returns the rows read so far.
         /// </summary>
-        private List<KartaLojalnosciowa> SQLToListaKartLojanosciowych(System.Data.SqlClient.SqlCommand command)
+        private List<KartaLojalnosciowa> SQLToListaKartLojalnosciowych(System.Data.SqlClient.SqlCommand command)
         {
             System.Data.SqlClient.SqlConnection DBConnection = command.Connection;
             System.Data.SqlClient.SqlDataReader sqlReader = null;
-            List<KartaLojalnosciowa> ListaKartLojanosciowych = new List<KartaLojalnosciowa>();
+            List<KartaLojalnosciowa> listaKart = new List<KartaLojalnosciowa>();
             try
             {
                 // Otwieramy połączenie
@@ -150,7 +150,7 @@ namespace Sprawdzarka
                 while (sqlReader.Read())
                 {
                     NowaKarta = new KartaLojalnosciowa(sqlReader["NazwaKontrahenta"].ToString(), sqlReader["KodKarty"].ToString(), sqlReader["Punkty"].ToString());
-                    ListaKartLojanosciowych.Add(NowaKarta);
+                    listaKart.Add(NowaKarta);
                 }
             }
             catch (Exception ex)
@@ -167,7 +167,7 @@ namespace Sprawdzarka
             }
 
 
-            return ListaKartLojanosciowych;
+            return listaKart;
         }
     }
 }

@@ -53,8 +53,8 @@ namespace Sprawdzarka
         this.Wyszukaj();
         // Pause between the multicast round and the direct queries.
         Dodatki.Poczekaj2sekund();
-        this.OdpytajNiezindentyfikowaneUrzadzenia();
-        int nieznalezioneUrzadzenia = this.LiczbaNiezindentyfikowanychUrzadzen();
+        this.OdpytajNiezidentyfikowaneUrzadzenia();
+        int nieznalezioneUrzadzenia = this.LiczbaNiezidentyfikowanychUrzadzen();
         string komunikat = string.Format("Zakończono poszukiwania urządzeń. Znaleziono {0} urządzeń, {1} urządzeń pozostało nierozpoznanych", this._liczbaZnalezionychUrzadzen, nieznalezioneUrzadzenia);
         Log.Instance.Info(komunikat);
         if (!czyCicheSzukanie)
@@ -68,7 +68,7 @@ namespace Sprawdzarka
         /// Starts a temporary UDP server only if none is running and stops only that one
         /// afterwards. An already running server is left running.
         /// </summary>
-        private void OdpytajNiezindentyfikowaneUrzadzenia()
+        private void OdpytajNiezidentyfikowaneUrzadzenia()
         {
             if (this.CzySaNiezidentyfikowaneUrzadzenia() == true)
             {
@@ -187,10 +187,10 @@ namespace Sprawdzarka
 
         private bool CzySaNiezidentyfikowaneUrzadzenia()
         {
-            return (this.LiczbaNiezindentyfikowanychUrzadzen() > 0);
+            return (this.LiczbaNiezidentyfikowanychUrzadzen() > 0);
         }
 
-        private int LiczbaNiezindentyfikowanychUrzadzen()
+        private int LiczbaNiezidentyfikowanychUrzadzen()
         {
             int liczba = 0;
             List<Sprawdzarka> listaUrzadzen = Program.Urzadzenia.ListaGet();
@@ -212,7 +212,7 @@ namespace Sprawdzarka
         /// Returns the IP addresses of the devices that are not yet identified, using the same rule
         /// as the count above.
         /// </summary>
-        private List<string> NiezindentyfikowaneUrzadzenia()
+        private List<string> NiezidentyfikowaneUrzadzenia()
         {
             List<string> listaUrzadzen = new List<string>();
             List<Sprawdzarka> urzadzenia = Program.Urzadzenia.ListaGet();

@@ -26,7 +26,7 @@ namespace Sprawdzarka
             this.sql_cmbWaluta = new System.Windows.Forms.ComboBox();
             this.panelSQL_Serwer = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
-            this.sql_cmbSerserSql = new System.Windows.Forms.ComboBox();
+            this.sql_cmbSerwerSql = new System.Windows.Forms.ComboBox();
             this.sql_btnBrowseForSql = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
             this.sql_txtUzytkownik = new System.Windows.Forms.TextBox();
@@ -442,7 +442,7 @@ namespace Sprawdzarka
             // panelSQL_Serwer
             // 
             this.panelSQL_Serwer.Controls.Add(this.label3);
-            this.panelSQL_Serwer.Controls.Add(this.sql_cmbSerserSql);
+            this.panelSQL_Serwer.Controls.Add(this.sql_cmbSerwerSql);
             this.panelSQL_Serwer.Controls.Add(this.sql_btnBrowseForSql);
             this.panelSQL_Serwer.Controls.Add(this.label4);
             this.panelSQL_Serwer.Controls.Add(this.sql_txtUzytkownik);
@@ -466,14 +466,14 @@ namespace Sprawdzarka
             this.label3.TabIndex = 0;
             this.label3.Text = "Serwer SQL:";
             // 
-            // sql_cmbSerserSql
+            // sql_cmbSerwerSql
             // 
-            this.sql_cmbSerserSql.FormattingEnabled = true;
-            this.sql_cmbSerserSql.Location = new System.Drawing.Point(140, 5);
-            this.sql_cmbSerserSql.Name = "sql_cmbSerserSql";
-            this.sql_cmbSerserSql.Size = new System.Drawing.Size(250, 21);
-            this.sql_cmbSerserSql.TabIndex = 1;
-            this.sql_cmbSerserSql.TextChanged += new System.EventHandler(this.Aktualizacja_ConnectionDataString);
+            this.sql_cmbSerwerSql.FormattingEnabled = true;
+            this.sql_cmbSerwerSql.Location = new System.Drawing.Point(140, 5);
+            this.sql_cmbSerwerSql.Name = "sql_cmbSerwerSql";
+            this.sql_cmbSerwerSql.Size = new System.Drawing.Size(250, 21);
+            this.sql_cmbSerwerSql.TabIndex = 1;
+            this.sql_cmbSerwerSql.TextChanged += new System.EventHandler(this.Aktualizacja_ConnectionDataString);
             // 
             // sql_btnBrowseForSql
             // 
@@ -2351,7 +2351,7 @@ namespace Sprawdzarka
         private System.Windows.Forms.ComboBox sql_cmbWaluta;
         private System.Windows.Forms.Panel panelSQL_Serwer;
         private System.Windows.Forms.Label label3;
-        internal System.Windows.Forms.ComboBox sql_cmbSerserSql;
+        internal System.Windows.Forms.ComboBox sql_cmbSerwerSql;
         private System.Windows.Forms.Button sql_btnBrowseForSql;
         private System.Windows.Forms.Label label4;
         internal System.Windows.Forms.TextBox sql_txtUzytkownik;

@@ -64,7 +64,7 @@ namespace Sprawdzarka
             }
 
             //3. SQL
-            sql_cmbSerserSql.Text = Settings.Parametry.Sql_Serwer;
+            sql_cmbSerwerSql.Text = Settings.Parametry.Sql_Serwer;
             sql_txtUzytkownik.Text = Settings.Parametry.Sql_Uzytkownik;
             sql_txtHaslo.Text = Settings.Parametry.Sql_Haslo;
             sql_ckbZintUwierzytelnienie.Checked = Settings.Parametry.Sql_NtAuthorization;
@@ -186,7 +186,7 @@ namespace Sprawdzarka
             Parametry.Txt_Kodowanie = txt_cmbKodowanie.Text;
 
             //3. SQL
-            Parametry.Sql_Serwer = sql_cmbSerserSql.Text;
+            Parametry.Sql_Serwer = sql_cmbSerwerSql.Text;
             Parametry.Sql_Uzytkownik = sql_txtUzytkownik.Text;
             Parametry.Sql_Haslo = sql_txtHaslo.Text;
             Parametry.Sql_NtAuthorization = sql_ckbZintUwierzytelnienie.Checked;
@@ -390,11 +390,11 @@ namespace Sprawdzarka
                         // WF-Mag price types and warehouses are queried only when both a server
                         // and a database name are filled in. This avoids a connection attempt with
                         // partial settings.
-                        if (sql_cmbSerserSql.Text.Length > 0 && sql_cmbBazaDanych.Text.Length > 0)
+                        if (sql_cmbSerwerSql.Text.Length > 0 && sql_cmbBazaDanych.Text.Length > 0)
                             WFMagPobierzRodzajeCen();
 
                         sql_btnBrowseForMagazyn.Visible = true;
-                        if (sql_cmbSerserSql.Text.Length > 0 && sql_cmbBazaDanych.Text.Length > 0)
+                        if (sql_cmbSerwerSql.Text.Length > 0 && sql_cmbBazaDanych.Text.Length > 0)
                             WFMagPobierzMagazyny();
                     }
                     else if (sql_cmbProgram.Text.Equals("InfoFast"))
@@ -405,7 +405,7 @@ namespace Sprawdzarka
                         sql_Magazyn_lbl.Visible = true;
                         sql_Magazyn_cmb.Visible = true;
                         sql_btnBrowseForMagazyn.Visible = true;
-                        if (sql_cmbSerserSql.Text.Length > 0 && sql_cmbBazaDanych.Text.Length > 0)
+                        if (sql_cmbSerwerSql.Text.Length > 0 && sql_cmbBazaDanych.Text.Length > 0)
                             InfoFastPobierzMagazyny();
                     }
                     else
@@ -524,7 +524,7 @@ namespace Sprawdzarka
                 else if (!(sql_cmbProgram.Text.Equals("Expedient")))
                 {
                     SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
-                    builder.DataSource = sql_cmbSerserSql.Text;
+                    builder.DataSource = sql_cmbSerwerSql.Text;
                     builder.UserID = sql_txtUzytkownik.Text;
                     builder.Password = sql_txtHaslo.Text;
                     builder.IntegratedSecurity = sql_ckbZintUwierzytelnienie.Checked;

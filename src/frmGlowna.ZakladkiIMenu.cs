@@ -127,7 +127,7 @@ namespace Sprawdzarka
                 {
                     System.Data.SqlClient.SqlConnectionStringBuilder sqlConnectionStringBuilder = new System.Data.SqlClient.SqlConnectionStringBuilder();
 
-                    sqlConnectionStringBuilder.DataSource = sql_cmbSerserSql.Text;
+                    sqlConnectionStringBuilder.DataSource = sql_cmbSerwerSql.Text;
                     sqlConnectionStringBuilder.UserID = sql_txtUzytkownik.Text;
                     sqlConnectionStringBuilder.Password = sql_txtHaslo.Text;
                     // With integrated security on, the Windows account is used and the user name
@@ -170,7 +170,7 @@ namespace Sprawdzarka
 
         private void sql_btnBrowseForSql_Click(object sender, EventArgs e)
         {
-            sql_cmbSerserSql.Items.Clear();
+            sql_cmbSerwerSql.Items.Clear();
 
             Cursor.Current = Cursors.WaitCursor;
 
@@ -182,11 +182,11 @@ namespace Sprawdzarka
                 // alone. Named instances are listed as SERVER\INSTANCE.
                 if (dr["InstanceName"].ToString().Equals(""))
                 {
-                    sql_cmbSerserSql.Items.Add(dr["ServerName"].ToString());
+                    sql_cmbSerwerSql.Items.Add(dr["ServerName"].ToString());
                 }
                 else
                 {
-                    sql_cmbSerserSql.Items.Add(dr["ServerName"].ToString() + "\\" + dr["InstanceName"].ToString());
+                    sql_cmbSerwerSql.Items.Add(dr["ServerName"].ToString() + "\\" + dr["InstanceName"].ToString());
                 }
             }
             Cursor.Current = Cursors.Arrow;
@@ -199,7 +199,7 @@ namespace Sprawdzarka
             // server's database list.
             System.Data.SqlClient.SqlConnectionStringBuilder sqlConnectionStringBuilder = new System.Data.SqlClient.SqlConnectionStringBuilder();
 
-            sqlConnectionStringBuilder.DataSource = sql_cmbSerserSql.Text;
+            sqlConnectionStringBuilder.DataSource = sql_cmbSerwerSql.Text;
             sqlConnectionStringBuilder.UserID = sql_txtUzytkownik.Text;
             sqlConnectionStringBuilder.Password = sql_txtHaslo.Text;
             sqlConnectionStringBuilder.IntegratedSecurity = sql_ckbZintUwierzytelnienie.Checked;
@@ -647,11 +647,11 @@ namespace Sprawdzarka
 
         #endregion
 
-        public void ustawPanelWyszukiwanieUrzadzen(Point polozeniePalelu)
+        public void ustawPanelWyszukiwanieUrzadzen(Point polozeniePanelu)
         {
             // Invoke runs the change on the UI thread and blocks the caller until it is done. It
             // throws if the form's handle has not been created yet.
-            this.Invoke(new MethodInvoker(() => { panelWyszukiwanieUrzadzen.Location = polozeniePalelu; }));
+            this.Invoke(new MethodInvoker(() => { panelWyszukiwanieUrzadzen.Location = polozeniePanelu; }));
         }
 
         public void pokazPanelWyszukiwaniaUrzadzen()

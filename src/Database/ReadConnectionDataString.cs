@@ -13,7 +13,7 @@ namespace Sprawdzarka.Database
         public void FromForm(frmGlowna forma)
         {
             SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
-            builder.DataSource = forma.sql_cmbSerserSql.Text;
+            builder.DataSource = forma.sql_cmbSerwerSql.Text;
             builder.UserID = forma.sql_txtUzytkownik.Text;
             builder.Password = forma.sql_txtHaslo.Text;
             builder.IntegratedSecurity = forma.sql_ckbZintUwierzytelnienie.Checked;
