@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Net.Sockets;
-using System.Net.Sockets;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Net.Sockets;
 using System.Threading;
-using System.Net.Sockets;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
