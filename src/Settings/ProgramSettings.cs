@@ -115,28 +115,28 @@ namespace Sprawdzarka.Settings
         /// </summary>
         private static bool DeletePreviousConfiguration()
         {
-            bool zapisano = true;
-            string Path = Directory.GetParent(Program.Plik_KonfiguracjaProgramu_v213).ToString();
+            bool usunieto = true;
+            string katalog = Directory.GetParent(Program.Plik_KonfiguracjaProgramu_v213).ToString();
 
-            if (Directory.Exists(Path))
+            if (Directory.Exists(katalog))
             {
-                foreach (string dir in Directory.GetFiles(Path))
+                foreach (string plik in Directory.GetFiles(katalog))
                 {
-                    if (dir.Contains(".osl") || dir.Contains(".xml") || dir.Contains(".ini") || dir.Contains(".log"))
+                    if (plik.Contains(".osl") || plik.Contains(".xml") || plik.Contains(".ini") || plik.Contains(".log"))
                     {
                         try
                         {
-                            File.Delete(dir);
+                            File.Delete(plik);
                         }
                         catch
                         {
-                            zapisano = false;
+                            usunieto = false;
                         }
                     }
                 }
             }
 
-            return zapisano;
+            return usunieto;
         }
     }
 }
